@@ -1,0 +1,525 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ProtoSerializer : TypeModel {
+    /// <summary>
+    /// Reads one GameStateCommand, merging into ____result when one is passed in. Fields may arrive
+    /// in any order; a repeated scalar field overwrites the earlier value.
+    /// </summary>
+    private static global::ProtoModels.Snooker.GameStateCommand Read(global::ProtoModels.Snooker.GameStateCommand ____result, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                // The instance is created on the first field seen and registered with the reader
+                // through NoteObject before any value is stored. An object passed in is filled in
+                // place rather than replaced.
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommand(), source);
+                ____result.commandType = source.ReadInt32();
+                break;
+                case 2:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommand(), source);
+                string text = source.ReadString();
+                // Only a non-null string replaces id; an empty string does replace it.
+                if(text != null) ____result.id = text;
+                break;
+                case 3:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommand(), source);
+                ____result.isExecuted = source.ReadBoolean();
+                break;
+                default:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommand(), source);
+                // Unknown field numbers are skipped and discarded, so they are lost if this object
+                // is written back out.
+                source.SkipField();
+                break;
+            }
+        }
+        // A payload with no fields still yields a new default instance, never null.
+        if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommand(), source);
+        return ____result;
+    }
+
+    /// <summary>
+    /// Writes each command as its own field-1 entry, length-prefixed by StartSubItem/EndSubItem. A
+    /// null list and an empty list both write nothing, so the two cannot be told apart after a
+    /// round trip. The argument itself must be non-null, since GetType is called on it.
+    /// </summary>
+    private static void Write(
+        global::ProtoModels.Snooker.GameStateCommands ____value,
+        ProtoWriter dest)
+    {
+        // Only the exact type is accepted; a subclass throws rather than being written as this
+        // type.
+        if(____value.GetType() != typeof(global::ProtoModels.Snooker.GameStateCommands)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.GameStateCommands), ____value.GetType());
+        }
+        global::System.Collections.Generic.List<global::ProtoModels.Snooker.GameStateCommand> tmp = ____value.commands;
+        if(tmp != null) {
+            global::System.Collections.Generic.List<global::ProtoModels.Snooker.GameStateCommand>.Enumerator enumerator2 = tmp.GetEnumerator();
+            while(enumerator2.MoveNext()) {
+                // Entries must be non-null: Write calls GetType on its argument, so a null entry
+                // throws.
+                global::ProtoModels.Snooker.GameStateCommand current2 = enumerator2.Current;
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(current2, dest);
+                Write(current2, dest);
+                ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+    }
+    /// <summary>
+    /// Any field other than 1 is skipped, so the object only ever carries the command list.
+    /// </summary>
+    private static global::ProtoModels.Snooker.GameStateCommands Read(
+        global::ProtoModels.Snooker.GameStateCommands ____result,
+        ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommands(), source);
+                global::System.Collections.Generic.List<global::ProtoModels.Snooker.GameStateCommand> tmp2 = ____result.commands;
+                global::System.Collections.Generic.List<global::ProtoModels.Snooker.GameStateCommand> original = tmp2;
+                if(tmp2 == null) tmp2 = new global::System.Collections.Generic.List<global::ProtoModels.Snooker.GameStateCommand>();
+                // Consecutive entries with the same field number are read in one pass.
+                // TryReadFieldHeader consumes the next header only when it matches, leaving any
+                // other field for the outer loop.
+                int field = source.FieldNumber;
+                do {
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    // Each entry is read into a fresh instance; passing null means incoming
+                    // entries are never merged into existing ones.
+                    global::ProtoModels.Snooker.GameStateCommand item = Read((global::ProtoModels.Snooker.GameStateCommand)null, source);
+                    ProtoReader.EndSubItem(token, source);
+                    // Entries are appended to any list already present, so reading into an object
+                    // whose list holds two commands from a payload with three entries yields five.
+                    tmp2.Add(item);
+                } while (source.TryReadFieldHeader(field));
+                // A list that already existed was filled in place and needs no reassignment; only
+                // a newly created list is stored back on the object.
+                original = (object.ReferenceEquals(original, tmp2) ? null : tmp2);
+                if(original != null) ____result.commands = original;
+                break;
+                default:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommands(), source);
+                source.SkipField();
+                break;
+            }
+        }
+        // An empty payload returns a new instance whose list is left as the constructor set it.
+        if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommands(), source);
+        return ____result;
+    }
+
+    /// <summary>
+    /// Each vector is a length-prefixed sub-item under field 1 or 2; a null vector writes nothing.
+    /// </summary>
+    private static void Write(
+        global::ProtoModels.Snooker.GGPhyMotionParams ____value,
+        ProtoWriter dest)
+    {
+        if(____value.GetType() != typeof(global::ProtoModels.Snooker.GGPhyMotionParams)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.GGPhyMotionParams), ____value.GetType());
+        }
+        SubItemToken token;
+        global::ProtoModels.Snooker.InternalVector3 fieldValue = ____value.velocity;
+        if(fieldValue != null) {
+         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue, dest);
+         Write(fieldValue, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+        global::ProtoModels.Snooker.InternalVector3 fieldValue2 = ____value.angularVelocity;
+        if(fieldValue2 != null) {
+         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue2, dest);
+         Write(fieldValue2, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+        // Unknown fields kept from an earlier read are written after the known fields, so fields
+        // this model does not know survive a read-then-write.
+        ProtoWriter.AppendExtensionData(____value, dest);
+    }
+    /// <summary>
+    /// Nested vectors are read into the existing instance when one is present, so a vector payload
+    /// carrying only some fields changes only those.
+    /// </summary>
+    private static global::ProtoModels.Snooker.GGPhyMotionParams Read(
+        global::ProtoModels.Snooker.GGPhyMotionParams ____result,
+        ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyMotionParams(), source);
+                global::ProtoModels.Snooker.InternalVector3 fieldValue = ____result.velocity;
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.InternalVector3 tmp = Read(fieldValue, source);
+                ProtoReader.EndSubItem(token, source);
+                // The property is reassigned only when Read returned a different instance, which
+                // happens when there was none to merge into.
+                if (
+                    tmp != null
+                    && !object.ReferenceEquals(tmp, fieldValue))
+                {
+                    ____result.velocity = tmp;
+                }
+                break;
+                case 2:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyMotionParams(), source);
+                global::ProtoModels.Snooker.InternalVector3 fieldValue2 = ____result.angularVelocity;
+                SubItemToken token2 = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.InternalVector3 tmp2 = Read(fieldValue2, source);
+                ProtoReader.EndSubItem(token2, source);
+                if (
+                    tmp2 != null
+                    && !object.ReferenceEquals(tmp2, fieldValue2))
+                {
+                    ____result.angularVelocity = tmp2;
+                }
+                break;
+                default:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyMotionParams(), source);
+                // Unknown fields are stored on the object rather than skipped, pairing with
+                // AppendExtensionData in Write.
+                source.AppendExtensionData(____result);
+                break;
+            }
+        }
+        if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyMotionParams(), source);
+        return ____result;
+    }
+
+    /// <summary>
+    /// Same layout as GGPhyMotionParams: position in field 1, rotation in field 2, then preserved
+    /// unknown fields.
+    /// </summary>
+    private static void Write(
+        global::ProtoModels.Snooker.GGPhyTransform ____value,
+        ProtoWriter dest)
+    {
+        if(____value.GetType() != typeof(global::ProtoModels.Snooker.GGPhyTransform)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.GGPhyTransform), ____value.GetType());
+        }
+        SubItemToken token;
+        global::ProtoModels.Snooker.InternalVector3 fieldValue = ____value.position;
+        if(fieldValue != null) {
+         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue, dest);
+         Write(fieldValue, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+        global::ProtoModels.Snooker.InternalVector4 fieldValue2 = ____value.rotation;
+        if(fieldValue2 != null) {
+         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue2, dest);
+         Write(fieldValue2, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+        ProtoWriter.AppendExtensionData(____value, dest);
+    }
+    private static global::ProtoModels.Snooker.GGPhyTransform Read(
+        global::ProtoModels.Snooker.GGPhyTransform ____result,
+        ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyTransform(), source);
+                global::ProtoModels.Snooker.InternalVector3 fieldValue = ____result.position;
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.InternalVector3 tmp = Read(fieldValue, source);
+                ProtoReader.EndSubItem(token, source);
+                if (tmp != null && !object.ReferenceEquals(tmp, fieldValue))
+                {
+                    ____result.position = tmp;
+                }
+                break;
+                case 2:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyTransform(), source);
+                global::ProtoModels.Snooker.InternalVector4 fieldValue2 = ____result.rotation;
+                SubItemToken token2 = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.InternalVector4 tmp2 = Read(fieldValue2, source);
+                ProtoReader.EndSubItem(token2, source);
+                if (tmp2 != null && !object.ReferenceEquals(tmp2, fieldValue2))
+                {
+                    ____result.rotation = tmp2;
+                }
+                break;
+                default:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyTransform(), source);
+                source.AppendExtensionData(____result);
+                break;
+            }
+        }
+        // A transform with no fields still comes back as a new instance, not null.
+        if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyTransform(), source);
+        return ____result;
+    }
+
+    /// <summary>
+    /// Unlike the GGPhy types, HitBallParams neither stores nor writes back unknown fields; its
+    /// reader skips them.
+    /// </summary>
+    private static void Write(
+        global::ProtoModels.Snooker.HitBallParams ____value,
+        ProtoWriter dest)
+    {
+        if(____value.GetType() != typeof(global::ProtoModels.Snooker.HitBallParams)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.HitBallParams), ____value.GetType());
+        }
+        SubItemToken token;
+        global::ProtoModels.Snooker.Vector3 fieldValue = ____value.cueBallPosition;
+        if(fieldValue != null) {
+         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue, dest);
+         Write(fieldValue, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+        global::ProtoModels.Snooker.Vector4 fieldValue2 = ____value.cueBallRotation;
+        if(fieldValue2 != null) {
+         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue2, dest);
+         Write(fieldValue2, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+        global::ProtoModels.Snooker.Vector3 fieldValue3 = ____value.newVelocity;
+        if(fieldValue3 != null) {
+         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue3, dest);
+         Write(fieldValue3, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+        global::ProtoModels.Snooker.Vector3 fieldValue4 = ____value.newAngularVelocity;
+        if(fieldValue4 != null) {
+         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue4, dest);
+         Write(fieldValue4, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+    }
+    /// <summary>
+    /// Each of the four vectors merges into the existing one when present, in the same way as the
+    /// GGPhy readers.
+    /// </summary>
+    private static global::ProtoModels.Snooker.HitBallParams Read(
+        global::ProtoModels.Snooker.HitBallParams ____result,
+        ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitBallParams(), source);
+                global::ProtoModels.Snooker.Vector3 fieldValue = ____result.cueBallPosition;
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.Vector3 tmp = Read(fieldValue, source);
+                ProtoReader.EndSubItem(token, source);
+                if (tmp != null && !object.ReferenceEquals(tmp, fieldValue))
+                {
+                    ____result.cueBallPosition = tmp;
+                }
+                break;
+                case 2:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitBallParams(), source);
+                global::ProtoModels.Snooker.Vector4 fieldValue2 = ____result.cueBallRotation;
+                SubItemToken token2 = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.Vector4 tmp2 = Read(fieldValue2, source);
+                ProtoReader.EndSubItem(token2, source);
+                if (tmp2 != null && !object.ReferenceEquals(tmp2, fieldValue2))
+                {
+                    ____result.cueBallRotation = tmp2;
+                }
+                break;
+                case 3:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitBallParams(), source);
+                global::ProtoModels.Snooker.Vector3 fieldValue3 = ____result.newVelocity;
+                SubItemToken token3 = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.Vector3 tmp3 = Read(fieldValue3, source);
+                ProtoReader.EndSubItem(token3, source);
+                if (tmp3 != null && !object.ReferenceEquals(tmp3, fieldValue3))
+                {
+                    ____result.newVelocity = tmp3;
+                }
+                break;
+                case 4:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitBallParams(), source);
+                global::ProtoModels.Snooker.Vector3 fieldValue4 = ____result.newAngularVelocity;
+                SubItemToken token4 = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.Vector3 tmp4 = Read(fieldValue4, source);
+                ProtoReader.EndSubItem(token4, source);
+                if (tmp4 != null && !object.ReferenceEquals(tmp4, fieldValue4))
+                {
+                    ____result.newAngularVelocity = tmp4;
+                }
+                break;
+                default:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitBallParams(), source);
+                // Unknown fields are dropped here, so a write after this read no longer carries
+                // them.
+                source.SkipField();
+                break;
+            }
+        }
+        if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitBallParams(), source);
+        return ____result;
+    }
+
+    /// <summary>
+    /// Fields are written in ascending number order. A field holding its default (null, 0, 0f or
+    /// false) is omitted entirely, and a reader then leaves that property as the constructed object
+    /// has it, so 0 and "not set" cannot be told apart. Unknown fields are not written back here.
+    /// </summary>
+    private static void Write(
+        global::ProtoModels.Snooker.HitInfo ____value,
+        ProtoWriter dest)
+    {
+        if(____value.GetType() != typeof(global::ProtoModels.Snooker.HitInfo)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.HitInfo), ____value.GetType());
+        }
+        SubItemToken token;
+        global::ProtoModels.Snooker.BoardState fieldValue = ____value.stateAtStart;
+        if(fieldValue != null) {
+         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue, dest);
+         Write(fieldValue, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+        global::ProtoModels.Snooker.PlayerBreak fieldValue2 = ____value.playerBreak;
+        if(fieldValue2 != null) {
+         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue2, dest);
+         Write(fieldValue2, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+        global::ProtoModels.Snooker.BoardState fieldValue3 = ____value.stateMissed;
+        if(fieldValue3 != null) {
+         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue3, dest);
+         Write(fieldValue3, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+        global::ProtoModels.Snooker.PlayerBreak fieldValue4 = ____value.breakMissed;
+        if(fieldValue4 != null) {
+         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue4, dest);
+         Write(fieldValue4, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+        // A negative int32 is written as a 10-byte varint, so -1 costs 11 bytes with its header
+        // while 1 costs 2.
+        int num = ____value.playerThatHitServerId;
+        if(num != 0) {
+                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+                 ProtoWriter.WriteInt32(num, dest);
+        }
+        float num2 = ____value.additionalTime;
+        // -0f compares equal to 0f, so negative zero is omitted as well; NaN compares unequal to
+        // everything and is written.
+        if(num2 != 0f) {
+                 // Floats use Fixed32: always 4 bytes of value plus a 1-byte header.
+                 ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
+                 ProtoWriter.WriteSingle(num2, dest);
+        }
+        float num3 = ____value.spentTime;
+        if(num3 != 0f) {
+                 ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, dest);
+                 ProtoWriter.WriteSingle(num3, dest);
+        }
+        bool flag = ____value.isReplayingMiss;
+        if(flag != false) {
+                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+                 ProtoWriter.WriteBoolean(flag, dest);
+        }
+        bool flag2 = ____value.isMoving;
+        if(flag2 != false) {
+                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+                 ProtoWriter.WriteBoolean(flag2, dest);
+        }
+        bool flag3 = ____value.inGame;
+        if(flag3 != false) {
+                 ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+                 ProtoWriter.WriteBoolean(flag3, dest);
+        }
+        bool flag4 = ____value.isTimeout;
+        if(flag4 != false) {
+                 ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+                 ProtoWriter.WriteBoolean(flag4, dest);
+        }
+        bool flag5 = ____value.isFreeBall;
+        if(flag5 != false) {
+                 ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+                 ProtoWriter.WriteBoolean(flag5, dest);
+        }
+        bool flag6 = ____value.isSnookered;
+        if(flag6 != false) {
+                 ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
+                 ProtoWriter.WriteBoolean(flag6, dest);
+        }
+        global::ProtoModels.Snooker.StartTurnParams fieldValue5 = ____value.startTurnParams;
+        if(fieldValue5 != null) {
+         ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue5, dest);
+         Write(fieldValue5, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+        // Example: turnNumber 3 writes header byte 120 (15 << 3 | 0) followed by the single byte
+        // 3.
+        int num4 = ____value.turnNumber;
+        if(num4 != 0) {
+                 ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+                 ProtoWriter.WriteInt32(num4, dest);
+        }
+        string text = ____value.id;
+        // Null is omitted, but an empty string is written as a zero-length field.
+        if(text != null) {
+         // From field 16 on, the header no longer fits in one byte: 16 << 3 | 2 = 130 needs a
+         // two-byte varint.
+         ProtoWriter.WriteFieldHeader(16, WireType.String, dest);
+         ProtoWriter.WriteString(text, dest);
+        }
+        global::ProtoModels.Snooker.HitBallParams fieldValue6 = ____value.hitBallParams;
+        if(fieldValue6 != null) {
+         ProtoWriter.WriteFieldHeader(17, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue6, dest);
+         Write(fieldValue6, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+        // A null wrapper writes nothing, whereas a wrapper holding an empty list writes an empty
+        // field 18 of two bytes.
+        global::ProtoModels.Snooker.GameStateCommands fieldValue7 = ____value.commands;
+        if(fieldValue7 != null) {
+         ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
+         token = ProtoWriter.StartSubItem(fieldValue7, dest);
+         Write(fieldValue7, dest);
+         ProtoWriter.EndSubItem(token, dest);
+        }
+        int num5 = ____value.playerThatWonServerId;
+        if(num5 != 0) {
+                 ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
+                 ProtoWriter.WriteInt32(num5, dest);
+        }
+        int num6 = ____value.continueFromPointOption;
+        if(num6 != 0) {
+                 ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
+                 ProtoWriter.WriteInt32(num6, dest);
+        }
+    }
+}
