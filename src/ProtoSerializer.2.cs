@@ -47,7 +47,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     // the new instance with the reader before any nested data is read.
                     if(obj == null) { obj = new global::ProtoModels.InvitableFriends(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     global::System.Collections.Generic.List<global::ProtoModels.InvitableFriends.InvitableFriend> tmp13 = obj.data;
-                    if(tmp13 == null) tmp13 = new global::System.Collections.Generic.List<global::ProtoModels.InvitableFriends.InvitableFriend>();
+                    if(tmp13 == null) obj.data = tmp13 = new global::System.Collections.Generic.List<global::ProtoModels.InvitableFriends.InvitableFriend>();
                 // The do/while drains a run of consecutive field-1 entries in one pass.
                 // TryReadFieldHeader consumes the next header only when it is field 1. Entries
                 // separated by other fields come back through case 1 again.
@@ -205,7 +205,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // is_silhouette has no default check, so it is always written, even when false. A false
         // value costs two bytes: tag 0x08, then 0x00.
         bool tmp1 = obj.is_silhouette;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(tmp1, writer);
         string tmp2 = obj.url;
         if(tmp2 != null)
@@ -256,7 +256,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // example, 5 is encoded as tag 0x08, then 0x05.
         if(tmp1 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Negative ints are written as plain varints, not zigzag-encoded, so any negative
             // value takes ten bytes on the wire.
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
@@ -280,7 +280,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // tag (3 << 3) | 0 = 0x18.
         if(tmp5 != default(long))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp5, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -385,7 +385,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // field stays at its starting value on read.
         if(tmp12 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp12, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -481,19 +481,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             // Fields are written in ascending number order, 1 to 10. Readers accept any order, but
             // keeping this order lets the draining loops in the readers group repeated entries.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         }
         int tmp2 = obj.prize_cash;
         if(tmp2 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
         }
         int tmp3 = obj.prize_coins;
         if(tmp3 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
         }
         string tmp4 = obj.name;
@@ -507,13 +507,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int tmp5 = obj.min_rank;
         if(tmp5 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
         }
         int tmp6 = obj.max_rank;
         if(tmp6 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
         }
         string tmp7 = obj.min_rank_value_type;
@@ -531,7 +531,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int tmp9 = obj.prize_group_id;
         if(tmp9 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp9, writer);
         }
         string tmp10 = obj.rewards;

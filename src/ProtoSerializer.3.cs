@@ -527,8 +527,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoWriter.WriteFieldHeader(83, WireType.Variant, dest);
 			switch (val86)
 			{
-				case HandednessSettings.MULET: ProtoWriter.WriteInt32(0, dest); break;
-				case HandednessSettings.LEFT_HANDED: ProtoWriter.WriteInt32(1, dest); break;
+				case HandednessSettings.Right: ProtoWriter.WriteInt32(0, dest); break;
+				case HandednessSettings.Left: ProtoWriter.WriteInt32(1, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, val86); break;
 			}
 		}

@@ -1166,10 +1166,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         switch (num55)
                         {
                             case 0:
-                                val = ProtoModels.HandednessSettings.RightHanded;
+                                val = ProtoModels.HandednessSettings.Right;
                                 break;
                             case 1:
-                                val = ProtoModels.HandednessSettings.LeftHanded;
+                                val = ProtoModels.HandednessSettings.Left;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(ProtoModels.HandednessSettings), num55);

@@ -5,6 +5,33 @@ using ProtoBuf.Meta;
 
 public sealed partial class ProtoSerializer : TypeModel {
     /// <summary>
+    /// Writes commandType, id and isExecuted as fields 1 to 3; 0, null and false are not written.
+    /// </summary>
+    private static void Write(
+        global::ProtoModels.Snooker.GameStateCommand ____value,
+        ProtoWriter dest)
+    {
+        if(____value.GetType() != typeof(global::ProtoModels.Snooker.GameStateCommand)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.GameStateCommand), ____value.GetType());
+        }
+        int num = ____value.commandType;
+        if(num != 0) {
+                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                 ProtoWriter.WriteInt32(num, dest);
+        }
+        string text = ____value.id;
+        if(text != null) {
+         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+         ProtoWriter.WriteString(text, dest);
+        }
+        bool flag = ____value.isExecuted;
+        if(flag != false) {
+                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+                 ProtoWriter.WriteBoolean(flag, dest);
+        }
+    }
+
+    /// <summary>
     /// Reads one GameStateCommand, merging into ____result when one is passed in. Fields may arrive
     /// in any order; a repeated scalar field overwrites the earlier value.
     /// </summary>
@@ -521,5 +548,158 @@ public sealed partial class ProtoSerializer : TypeModel {
                  ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
                  ProtoWriter.WriteInt32(num6, dest);
         }
+    }
+
+    /// <summary>
+    /// Reads one HitInfo. Nested messages merge into the ones already on the target; unknown fields
+    /// are skipped, as Write does not write them back.
+    /// </summary>
+    private static global::ProtoModels.Snooker.HitInfo Read(
+        global::ProtoModels.Snooker.HitInfo ____result,
+        ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                global::ProtoModels.Snooker.BoardState fieldValue1 = ____result.stateAtStart;
+                SubItemToken token1 = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.BoardState tmp1 = Read(fieldValue1, source);
+                ProtoReader.EndSubItem(token1, source);
+                if (tmp1 != null && !object.ReferenceEquals(tmp1, fieldValue1))
+                {
+                    ____result.stateAtStart = tmp1;
+                }
+                break;
+                case 2:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                global::ProtoModels.Snooker.PlayerBreak fieldValue2 = ____result.playerBreak;
+                SubItemToken token2 = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.PlayerBreak tmp2 = Read(fieldValue2, source);
+                ProtoReader.EndSubItem(token2, source);
+                if (tmp2 != null && !object.ReferenceEquals(tmp2, fieldValue2))
+                {
+                    ____result.playerBreak = tmp2;
+                }
+                break;
+                case 3:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                global::ProtoModels.Snooker.BoardState fieldValue3 = ____result.stateMissed;
+                SubItemToken token3 = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.BoardState tmp3 = Read(fieldValue3, source);
+                ProtoReader.EndSubItem(token3, source);
+                if (tmp3 != null && !object.ReferenceEquals(tmp3, fieldValue3))
+                {
+                    ____result.stateMissed = tmp3;
+                }
+                break;
+                case 4:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                global::ProtoModels.Snooker.PlayerBreak fieldValue4 = ____result.breakMissed;
+                SubItemToken token4 = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.PlayerBreak tmp4 = Read(fieldValue4, source);
+                ProtoReader.EndSubItem(token4, source);
+                if (tmp4 != null && !object.ReferenceEquals(tmp4, fieldValue4))
+                {
+                    ____result.breakMissed = tmp4;
+                }
+                break;
+                case 5:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                ____result.playerThatHitServerId = source.ReadInt32();
+                break;
+                case 6:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                ____result.additionalTime = source.ReadSingle();
+                break;
+                case 7:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                ____result.spentTime = source.ReadSingle();
+                break;
+                case 8:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                ____result.isReplayingMiss = source.ReadBoolean();
+                break;
+                case 9:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                ____result.isMoving = source.ReadBoolean();
+                break;
+                case 10:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                ____result.inGame = source.ReadBoolean();
+                break;
+                case 11:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                ____result.isTimeout = source.ReadBoolean();
+                break;
+                case 12:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                ____result.isFreeBall = source.ReadBoolean();
+                break;
+                case 13:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                ____result.isSnookered = source.ReadBoolean();
+                break;
+                case 14:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                global::ProtoModels.Snooker.StartTurnParams fieldValue14 = ____result.startTurnParams;
+                SubItemToken token14 = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.StartTurnParams tmp14 = Read(fieldValue14, source);
+                ProtoReader.EndSubItem(token14, source);
+                if (tmp14 != null && !object.ReferenceEquals(tmp14, fieldValue14))
+                {
+                    ____result.startTurnParams = tmp14;
+                }
+                break;
+                case 15:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                ____result.turnNumber = source.ReadInt32();
+                break;
+                case 16:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                string text = source.ReadString();
+                if(text != null) ____result.id = text;
+                break;
+                case 17:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                global::ProtoModels.Snooker.HitBallParams fieldValue17 = ____result.hitBallParams;
+                SubItemToken token17 = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.HitBallParams tmp17 = Read(fieldValue17, source);
+                ProtoReader.EndSubItem(token17, source);
+                if (tmp17 != null && !object.ReferenceEquals(tmp17, fieldValue17))
+                {
+                    ____result.hitBallParams = tmp17;
+                }
+                break;
+                case 18:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                global::ProtoModels.Snooker.GameStateCommands fieldValue18 = ____result.commands;
+                SubItemToken token18 = ProtoReader.StartSubItem(source);
+                global::ProtoModels.Snooker.GameStateCommands tmp18 = Read(fieldValue18, source);
+                ProtoReader.EndSubItem(token18, source);
+                if (tmp18 != null && !object.ReferenceEquals(tmp18, fieldValue18))
+                {
+                    ____result.commands = tmp18;
+                }
+                break;
+                case 19:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                ____result.playerThatWonServerId = source.ReadInt32();
+                break;
+                case 20:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                ____result.continueFromPointOption = source.ReadInt32();
+                break;
+                default:
+                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                source.SkipField();
+                break;
+            }
+        }
+        if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+        return ____result;
     }
 }

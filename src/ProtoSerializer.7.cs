@@ -708,7 +708,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     var oldValueTaskProbabilities = obj.taskProbabilities;
                     int fieldNumberTaskProbabilities;
                     var taskProbabilities = (oldValueTaskProbabilities != null ?
-                        oldValueTaskProbabilities : new List<ProtoModels.Snooker.TaskProbability>());
+                        oldValueTaskProbabilities : (obj.taskProbabilities = new List<ProtoModels.Snooker.TaskProbability>()));
                     fieldNumberTaskProbabilities = source.FieldNumber;
                     do {
                         var subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -725,7 +725,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     var oldValueArenaIndexes = obj.arenaIndexes;
                     int fieldNumberArenaIndexes;
                     var arenaIndexes = (oldValueArenaIndexes != null ?
-                        oldValueArenaIndexes : new List<int>());
+                        oldValueArenaIndexes : (obj.arenaIndexes = new List<int>()));
                     if (source.WireType != ProtoBuf.WireType.String) {
                         fieldNumberArenaIndexes = source.FieldNumber;
                         do {

@@ -664,7 +664,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(SpreadDefinition.LengthSpreadRange), instance.GetType());
 		}
-		SpreadDefinition.SpreadRangePoint min = instance.min;
+		SpreadDefinition.RangedPoint min = instance.min;
 		if (min != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -672,7 +672,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			Write(min, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		SpreadDefinition.SpreadRangePoint max = instance.max;
+		SpreadDefinition.RangedPoint max = instance.max;
 		if (max != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -712,9 +712,9 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, reader);
 					instance = newInstance;
 				}
-				SpreadDefinition.SpreadRangePoint origMin = instance.min;
+				SpreadDefinition.RangedPoint origMin = instance.min;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				SpreadDefinition.SpreadRangePoint minPoint = Read(origMin, reader);
+				SpreadDefinition.RangedPoint minPoint = Read(origMin, reader);
 				ProtoReader.EndSubItem(token, reader);
 				if (minPoint != null)
 				{
@@ -730,9 +730,9 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoReader.NoteObject(newInstance, reader);
 					instance = newInstance;
 				}
-				SpreadDefinition.SpreadRangePoint origMax = instance.max;
+				SpreadDefinition.RangedPoint origMax = instance.max;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				SpreadDefinition.SpreadRangePoint maxPoint = Read(origMax, reader);
+				SpreadDefinition.RangedPoint maxPoint = Read(origMax, reader);
 				ProtoReader.EndSubItem(token, reader);
 				if (maxPoint != null)
 				{
@@ -811,5 +811,66 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
+	}
+
+	private static SpreadDefinition.RangedPoint Read(SpreadDefinition.RangedPoint instance, ProtoReader reader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		{
+			switch (fieldNumber)
+			{
+			case 1:
+			{
+				if (instance == null)
+				{
+					SpreadDefinition.RangedPoint newInstance = new SpreadDefinition.RangedPoint();
+					ProtoReader.NoteObject(newInstance, reader);
+					instance = newInstance;
+				}
+				SpreadDefinition.FloatRange origValue = instance.value;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				SpreadDefinition.FloatRange valueRange = Read(origValue, reader);
+				ProtoReader.EndSubItem(token, reader);
+				if (valueRange != null)
+				{
+					instance.value = valueRange;
+				}
+				continue;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					SpreadDefinition.RangedPoint newInstance = new SpreadDefinition.RangedPoint();
+					ProtoReader.NoteObject(newInstance, reader);
+					instance = newInstance;
+				}
+				SpreadDefinition.FloatRange origRange = instance.range;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				SpreadDefinition.FloatRange rangeRange = Read(origRange, reader);
+				ProtoReader.EndSubItem(token, reader);
+				if (rangeRange != null)
+				{
+					instance.range = rangeRange;
+				}
+				continue;
+			}
+			}
+			if (instance == null)
+			{
+				SpreadDefinition.RangedPoint newInstance = new SpreadDefinition.RangedPoint();
+				ProtoReader.NoteObject(newInstance, reader);
+				instance = newInstance;
+			}
+			reader.AppendExtensionData(instance);
+		}
+		if (instance == null)
+		{
+			SpreadDefinition.RangedPoint newInstance = new SpreadDefinition.RangedPoint();
+			ProtoReader.NoteObject(newInstance, reader);
+			instance = newInstance;
+		}
+		return instance;
 	}
 }

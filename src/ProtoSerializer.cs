@@ -2,6 +2,21 @@ using System.Collections.Generic;
 
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
+    private static void Write(global::ProtoModels.FriendsProfiles.FriendProfileData.Picture obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (((object) obj).GetType() != typeof (global::ProtoModels.FriendsProfiles.FriendProfileData.Picture))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.FriendsProfiles.FriendProfileData.Picture), ((object) obj).GetType());
+        global::ProtoModels.FriendsProfiles.FriendProfileData.Picture.Data data = obj.data;
+        if (data != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) data, writer);
+            ProtoSerializer.Write(data, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    }
+
     /// <summary>
     /// This Read fills field 1 by merging into the Data already on the target, so a partial nested
     /// message updates only the fields it carries.
@@ -57,7 +72,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // every Data carries field 1. For false that is the header byte (1 << 3) | 0 = 0x08
         // followed by 0x00.
         bool is_silhouette = obj.is_silhouette;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(is_silhouette, writer);
         string url = obj.url;
         if (url != null)
@@ -115,7 +130,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // old value rather than resetting it to zero.
         if (scoreAchieved != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // A negative int written as a varint always takes ten bytes. For example, -1 costs ten
             // bytes here, while 1 costs one.
             ProtoBuf.ProtoWriter.WriteInt32(scoreAchieved, writer);
@@ -123,7 +138,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int stageReported = obj.stageReported;
         if (stageReported != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(stageReported, writer);
         }
         string name = obj.name;
@@ -302,26 +317,26 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int player1Pts = obj.player1Pts;
         if (player1Pts != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(player1Pts, writer);
         }
         int player1Games = obj.player1Games;
         if (player1Games != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(player1Games, writer);
         }
         int player2Pts = obj.player2Pts;
         if (player2Pts != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(player2Pts, writer);
         }
         int player2Games = obj.player2Games;
         // player2Games is the last field, so returning when it is zero skips nothing.
         if (player2Games == 0)
             return;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(player2Games, writer);
     }
 
@@ -372,7 +387,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         // Right is written as 0 and Left as 1. Any other value, such as a cast integer, goes to
         // ThrowEnumException instead of being written.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
             case global::ProtoModels.HandednessSettings.Right:
@@ -430,14 +445,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         long unixTimestamp = obj.lastSuccessfullsuccessPollUnixTimestamp;
         if (unixTimestamp != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(unixTimestamp, writer);
         }
         int interstitialClick = obj.lastInterstitialClick;
         // lastInterstitialClick is the last field, so this early return only skips its own write.
         if (interstitialClick == 0)
             return;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(interstitialClick, writer);
     }
 
@@ -521,7 +536,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         long secondsTillPoll = obj.secondsTillPoll;
         if (secondsTillPoll != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(secondsTillPoll, writer);
         }
         string serverUrl = obj.serverURL;
@@ -539,7 +554,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int columnsTip = obj.columnsTip;
         if (columnsTip != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(columnsTip, writer);
         }
         List<global::ProtoModels.MessageAdConfigModel> adMessageConfig = obj.adMessageConfig;
@@ -672,7 +687,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int coins = obj.coins;
         if (coins != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(coins, writer);
         }
         bool purchasedSomething = obj.purchasedSomething;
@@ -680,7 +695,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // target's current value, which may be true.
         if (purchasedSomething)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(purchasedSomething, writer);
         }
         string productId = obj.productId;
@@ -693,7 +708,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // Zero timeUtc is omitted, like the other numeric fields.
         if (timeUtc != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(timeUtc, writer);
         }
         string receipt = obj.receipt;

@@ -2,10 +2,38 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ProtoModels.Snooker
-{
   public sealed partial class ProtoSerializer:ProtoBuf.Meta.TypeModel
   {
+    /// <summary>
+    /// Writes one ChangeAimAction: fields 1, 2 and 201 in that order, then any extension data.
+    /// Fields left at 0 or false are not written.
+    /// </summary>
+    private static void Write(global::ProtoModels.Snooker.RecMatch.ChangeAimAction obj, ProtoBuf.ProtoWriter writer)
+    {
+      if (obj.GetType() != typeof (global::ProtoModels.Snooker.RecMatch.ChangeAimAction))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.RecMatch.ChangeAimAction), obj.GetType());
+      float timeOfAction = obj.timeOfAction;
+      if ((double) timeOfAction != 0.0)
+      {
+        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
+        ProtoWriter.WriteSingle(timeOfAction, writer);
+      }
+      bool didNotChange = obj.didNotChange;
+      if (didNotChange)
+      {
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(didNotChange, writer);
+      }
+      float aimAngle = obj.aimAngle;
+      // Here field 201 is a float in place, as the Read below takes it, not a nested vector.
+      if ((double) aimAngle != 0.0)
+      {
+        ProtoWriter.WriteFieldHeader(201, WireType.Fixed32, writer);
+        ProtoWriter.WriteSingle(aimAngle, writer);
+      }
+      ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    }
+
     /// <summary>
     /// Reads one ChangeAimAction message. It fills obj when the caller passes an instance;
     /// otherwise it creates one the first time any field arrives. Fields may come in any order.
@@ -124,7 +152,7 @@ namespace ProtoModels.Snooker
         // StartSubItem and EndSubItem must be paired around the nested Write. Together they
         // produce the length prefix that lets the reader find where the vector ends.
         SubItemToken token = ProtoWriter.StartSubItem((object) aimAngle, writer);
-        global::ProtoModels.Snooker.ProtoSerializer.Write(aimAngle, writer);
+        ProtoSerializer.Write(aimAngle, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       global::ProtoModels.Snooker.InternalVector3 aimPosition = obj.aimPosition;
@@ -133,7 +161,7 @@ namespace ProtoModels.Snooker
         // Worked example: the key is (202 << 3) | 2 = 1618, written as the varint bytes 0xD2 0x0C.
         ProtoWriter.WriteFieldHeader(202, WireType.String, writer);
         SubItemToken token = ProtoWriter.StartSubItem((object) aimPosition, writer);
-        global::ProtoModels.Snooker.ProtoSerializer.Write(aimPosition, writer);
+        ProtoSerializer.Write(aimPosition, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       // Extension data is written after the known fields. It holds whatever unknown fields an
@@ -194,7 +222,7 @@ namespace ProtoModels.Snooker
             // The token limits the nested Read to the length-prefixed bytes of this field.
             // EndSubItem then checks that exactly those bytes were used.
             SubItemToken token1 = ProtoReader.StartSubItem(reader);
-            global::ProtoModels.Snooker.InternalVector4 readAimAngle = global::ProtoModels.Snooker.ProtoSerializer.Read(aimAngle, reader);
+            global::ProtoModels.Snooker.InternalVector4 readAimAngle = ProtoSerializer.Read(aimAngle, reader);
             ProtoReader.EndSubItem(token1, reader);
             global::ProtoModels.Snooker.InternalVector4 newAimAngle = readAimAngle;
             // The existing value is replaced only by a non-null result. A null result leaves
@@ -216,7 +244,7 @@ namespace ProtoModels.Snooker
             SubItemToken token2 = ProtoReader.StartSubItem(reader);
             // This is the same merge rule as for field 201: an existing aimPosition is updated in
             // place when the nested Read returns it.
-            global::ProtoModels.Snooker.InternalVector3 readAimPosition = global::ProtoModels.Snooker.ProtoSerializer.Read(aimPosition, reader);
+            global::ProtoModels.Snooker.InternalVector3 readAimPosition = ProtoSerializer.Read(aimPosition, reader);
             ProtoReader.EndSubItem(token2, reader);
             global::ProtoModels.Snooker.InternalVector3 newAimPosition = readAimPosition;
             if (newAimPosition != null)
@@ -262,7 +290,7 @@ namespace ProtoModels.Snooker
       {
         ProtoWriter.WriteFieldHeader(201, WireType.String, writer);
         SubItemToken token = ProtoWriter.StartSubItem((object) rotation, writer);
-        global::ProtoModels.Snooker.ProtoSerializer.Write(rotation, writer);
+        ProtoSerializer.Write(rotation, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       global::ProtoModels.Snooker.InternalVector3 position = obj.position;
@@ -270,7 +298,7 @@ namespace ProtoModels.Snooker
       {
         ProtoWriter.WriteFieldHeader(202, WireType.String, writer);
         SubItemToken token = ProtoWriter.StartSubItem((object) position, writer);
-        global::ProtoModels.Snooker.ProtoSerializer.Write(position, writer);
+        ProtoSerializer.Write(position, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
@@ -326,7 +354,7 @@ namespace ProtoModels.Snooker
             SubItemToken token1 = ProtoReader.StartSubItem(reader);
             // The existing rotation is handed to the nested Read so that it can be filled in
             // place.
-            global::ProtoModels.Snooker.InternalVector4 readRotation = global::ProtoModels.Snooker.ProtoSerializer.Read(rotation, reader);
+            global::ProtoModels.Snooker.InternalVector4 readRotation = ProtoSerializer.Read(rotation, reader);
             ProtoReader.EndSubItem(token1, reader);
             global::ProtoModels.Snooker.InternalVector4 newRotation = readRotation;
             if (newRotation != null)
@@ -344,7 +372,7 @@ namespace ProtoModels.Snooker
             }
             global::ProtoModels.Snooker.InternalVector3 position = obj.position;
             SubItemToken token2 = ProtoReader.StartSubItem(reader);
-            global::ProtoModels.Snooker.InternalVector3 readPosition = global::ProtoModels.Snooker.ProtoSerializer.Read(position, reader);
+            global::ProtoModels.Snooker.InternalVector3 readPosition = ProtoSerializer.Read(position, reader);
             ProtoReader.EndSubItem(token2, reader);
             global::ProtoModels.Snooker.InternalVector3 internalVector3 = readPosition;
             // A null nested result keeps the current position.
@@ -391,7 +419,7 @@ namespace ProtoModels.Snooker
       {
         ProtoWriter.WriteFieldHeader(201, WireType.String, writer);
         SubItemToken token = ProtoWriter.StartSubItem((object) worldStart, writer);
-        global::ProtoModels.Snooker.ProtoSerializer.Write(worldStart, writer);
+        ProtoSerializer.Write(worldStart, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       global::ProtoModels.Snooker.InternalVector3 worldEnd = obj.worldEnd;
@@ -399,7 +427,7 @@ namespace ProtoModels.Snooker
       {
         ProtoWriter.WriteFieldHeader(202, WireType.String, writer);
         SubItemToken token = ProtoWriter.StartSubItem((object) worldEnd, writer);
-        global::ProtoModels.Snooker.ProtoSerializer.Write(worldEnd, writer);
+        ProtoSerializer.Write(worldEnd, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
@@ -455,7 +483,7 @@ namespace ProtoModels.Snooker
             SubItemToken token1 = ProtoReader.StartSubItem(reader);
             // If worldStart is repeated in the input, later occurrences merge into the vector
             // built by earlier ones.
-            global::ProtoModels.Snooker.InternalVector3 readWorldStart = global::ProtoModels.Snooker.ProtoSerializer.Read(worldStart, reader);
+            global::ProtoModels.Snooker.InternalVector3 readWorldStart = ProtoSerializer.Read(worldStart, reader);
             ProtoReader.EndSubItem(token1, reader);
             global::ProtoModels.Snooker.InternalVector3 newWorldStart = readWorldStart;
             if (newWorldStart != null)
@@ -473,7 +501,7 @@ namespace ProtoModels.Snooker
             }
             global::ProtoModels.Snooker.InternalVector3 worldEnd = obj.worldEnd;
             SubItemToken token2 = ProtoReader.StartSubItem(reader);
-            global::ProtoModels.Snooker.InternalVector3 readWorldEnd = global::ProtoModels.Snooker.ProtoSerializer.Read(worldEnd, reader);
+            global::ProtoModels.Snooker.InternalVector3 readWorldEnd = ProtoSerializer.Read(worldEnd, reader);
             ProtoReader.EndSubItem(token2, reader);
             global::ProtoModels.Snooker.InternalVector3 newWorldEnd = readWorldEnd;
             if (newWorldEnd != null)
@@ -517,7 +545,7 @@ namespace ProtoModels.Snooker
       {
         ProtoWriter.WriteFieldHeader(201, WireType.String, writer);
         SubItemToken token = ProtoWriter.StartSubItem((object) position, writer);
-        global::ProtoModels.Snooker.ProtoSerializer.Write(position, writer);
+        ProtoSerializer.Write(position, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
@@ -572,7 +600,7 @@ namespace ProtoModels.Snooker
             global::ProtoModels.Snooker.InternalVector3 position = obj.position;
             SubItemToken token1 = ProtoReader.StartSubItem(reader);
             // The current position is passed in, so reading merges into it.
-            global::ProtoModels.Snooker.InternalVector3 readPosition = global::ProtoModels.Snooker.ProtoSerializer.Read(position, reader);
+            global::ProtoModels.Snooker.InternalVector3 readPosition = ProtoSerializer.Read(position, reader);
             ProtoReader.EndSubItem(token1, reader);
             global::ProtoModels.Snooker.InternalVector3 newPosition = readPosition;
             if (newPosition != null)
@@ -616,7 +644,7 @@ namespace ProtoModels.Snooker
       {
         ProtoWriter.WriteFieldHeader(201, WireType.String, writer);
         SubItemToken token = ProtoWriter.StartSubItem((object) worldStart, writer);
-        global::ProtoModels.Snooker.ProtoSerializer.Write(worldStart, writer);
+        ProtoSerializer.Write(worldStart, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       global::ProtoModels.Snooker.InternalVector3 worldEnd = obj.worldEnd;
@@ -624,7 +652,7 @@ namespace ProtoModels.Snooker
       {
         ProtoWriter.WriteFieldHeader(202, WireType.String, writer);
         SubItemToken token = ProtoWriter.StartSubItem((object) worldEnd, writer);
-        global::ProtoModels.Snooker.ProtoSerializer.Write(worldEnd, writer);
+        ProtoSerializer.Write(worldEnd, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
@@ -678,7 +706,7 @@ namespace ProtoModels.Snooker
             }
             global::ProtoModels.Snooker.InternalVector3 worldStart = obj.worldStart;
             SubItemToken token1 = ProtoReader.StartSubItem(reader);
-            global::ProtoModels.Snooker.InternalVector3 readWorldStart = global::ProtoModels.Snooker.ProtoSerializer.Read(worldStart, reader);
+            global::ProtoModels.Snooker.InternalVector3 readWorldStart = ProtoSerializer.Read(worldStart, reader);
             ProtoReader.EndSubItem(token1, reader);
             global::ProtoModels.Snooker.InternalVector3 newWorldStart = readWorldStart;
             if (newWorldStart != null)
@@ -696,7 +724,7 @@ namespace ProtoModels.Snooker
             }
             global::ProtoModels.Snooker.InternalVector3 worldEnd = obj.worldEnd;
             SubItemToken token2 = ProtoReader.StartSubItem(reader);
-            global::ProtoModels.Snooker.InternalVector3 readWorldEnd = global::ProtoModels.Snooker.ProtoSerializer.Read(worldEnd, reader);
+            global::ProtoModels.Snooker.InternalVector3 readWorldEnd = ProtoSerializer.Read(worldEnd, reader);
             ProtoReader.EndSubItem(token2, reader);
             global::ProtoModels.Snooker.InternalVector3 newWorldEnd = readWorldEnd;
             if (newWorldEnd != null)
@@ -808,4 +836,3 @@ namespace ProtoModels.Snooker
       return obj;
     }
   }
-}

@@ -1,0 +1,12 @@
+namespace ProtoModels
+{
+    public class CityBossesData : ProtoBuf.IExtensible
+    {
+        private ProtoBuf.IExtension extensionObject;
+
+        ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}

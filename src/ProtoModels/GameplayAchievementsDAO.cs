@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace ProtoModels
+{
+    public class GameplayAchievementsDAO
+    {
+        public List<GameplayAchievementDAO> achievements;
+    }
+}

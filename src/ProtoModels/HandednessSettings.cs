@@ -1,0 +1,8 @@
+namespace ProtoModels
+{
+    public enum HandednessSettings
+    {
+        Right = 0,
+        Left = 1
+    }
+}

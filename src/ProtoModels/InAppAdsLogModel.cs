@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace ProtoModels
+{
+    public class InAppAdsLogModel
+    {
+        public List<AdLogModel> adLog;
+        public long lastSuccessfullsuccessPollUnixTimestamp;
+        public int lastInterstitialClick;
+    }
+}

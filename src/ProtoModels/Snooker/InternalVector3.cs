@@ -1,0 +1,9 @@
+namespace ProtoModels.Snooker
+{
+    public class InternalVector3
+    {
+        public float x;
+        public float y;
+        public float z;
+    }
+}
