@@ -301,7 +301,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if(obj == null) { obj = new global::ProtoModels.Lead(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     global::System.Collections.Generic.List<global::ProtoModels.Lead.Leaderboard> tmp14 = obj.leaderboards;
-                    if(tmp14 == null) tmp14 = new global::System.Collections.Generic.List<global::ProtoModels.Lead.Leaderboard>();
+                    if(tmp14 == null) obj.leaderboards = tmp14 = new global::System.Collections.Generic.List<global::ProtoModels.Lead.Leaderboard>();
                 do
                 {
                     global::ProtoBuf.SubItemToken tmp15 = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -406,7 +406,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if(obj == null) { obj = new global::ProtoModels.Lead.Leaderboard(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     global::System.Collections.Generic.List<global::ProtoModels.Lead.Leaderboard.Ranking> tmp14 = obj.rankings;
-                    if(tmp14 == null) tmp14 = new global::System.Collections.Generic.List<global::ProtoModels.Lead.Leaderboard.Ranking>();
+                    if(tmp14 == null) obj.rankings = tmp14 = new global::System.Collections.Generic.List<global::ProtoModels.Lead.Leaderboard.Ranking>();
                 // Consecutive field-2 rankings are drained in one pass. A field-2 record that
                 // appears later, after a different field, re-enters case 2.
                 do
@@ -432,7 +432,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 4:
                     if(obj == null) { obj = new global::ProtoModels.Lead.Leaderboard(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     global::System.Collections.Generic.List<global::ProtoModels.Lead.Leaderboard.Prize> tmp20 = obj.prizes;
-                    if(tmp20 == null) tmp20 = new global::System.Collections.Generic.List<global::ProtoModels.Lead.Leaderboard.Prize>();
+                    if(tmp20 == null) obj.prizes = tmp20 = new global::System.Collections.Generic.List<global::ProtoModels.Lead.Leaderboard.Prize>();
                 // The same draining loop as for rankings, here keyed on field 4.
                 do
                 {

@@ -337,6 +337,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 13:
                 return Read((global::ProtoModels.GameScoreDAO) value, source);
             case 14:
+                // protobuf-net hands a top-level enum in as null when nothing was read into it yet.
                 return Read(value == null ? default (global::ProtoModels.HandednessSettings) : (global::ProtoModels.HandednessSettings) value, source);
             case 15:
                 return Read((global::ProtoModels.InAppAdsLogModel) value, source);
