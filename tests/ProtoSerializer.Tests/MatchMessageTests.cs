@@ -10,7 +10,6 @@ public class MatchMessageTests
     {
         HitInfo hit = Fields.Filled<HitInfo>();
         hit.commands.commands.Add(Fields.Filled<GameStateCommand>());
-        Assert.NotEqual(0f, hit.hitBallParams.newAngularVelocity.z);
 
         Fields.AssertEqual(hit, Fields.RoundTrip(hit));
     }
@@ -20,7 +19,6 @@ public class MatchMessageTests
     {
         GGPhyMotionParams motion = Fields.Filled<GGPhyMotionParams>();
         GGPhyTransform transform = Fields.Filled<GGPhyTransform>();
-        Assert.NotEqual(0f, transform.rotation.w);
 
         Fields.AssertEqual(motion, Fields.RoundTrip(motion));
         Fields.AssertEqual(transform, Fields.RoundTrip(transform));

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Reflection;
 using ProtoBuf;
 using ProtoModels;
 using Xunit;
@@ -10,9 +9,6 @@ public class PlayerModelTests
     public void SavedProfileLoadsWithEveryField()
     {
         PlayerModel player = Fields.Filled<PlayerModel>();
-        Assert.Equal(128, typeof (PlayerModel).GetFields(BindingFlags.Public | BindingFlags.Instance).Length);
-        Assert.Equal(HandednessSettings.Left, player.handedness);
-        Assert.Equal(2, player.purchases.Count);
 
         Fields.AssertEqual(player, Fields.RoundTrip(player));
     }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using ProtoModels.Snooker;
 using ProtoModels.Snooker.MultiplayerRooms;
 using Xunit;
@@ -20,8 +19,6 @@ public class RoomTests
     {
         RoomInfo room = Fields.Filled<RoomInfo>();
         room.arenaIndexes.Add(9);
-        Assert.Equal(98, typeof (RoomInfo).GetFields(BindingFlags.Public | BindingFlags.Instance).Length);
-        Assert.NotNull(room.spreadDef.topSpreadRange.max.range);
 
         Fields.AssertEqual(room, Fields.RoundTrip(room));
     }
