@@ -8,545 +8,545 @@ using ProtoModels.Snooker.MultiplayerRooms;
 
 public sealed partial class ProtoSerializer : TypeModel
 {
-	private static void Write(RoomInfo a, ProtoWriter b)
+	private static void Write(RoomInfo obj, ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(RoomInfo))
+		if (obj.GetType() != typeof(RoomInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(RoomInfo), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(RoomInfo), obj.GetType());
 		}
-		string text = a.roomSprite;
+		string text = obj.roomSprite;
 		if (text != null && text != "")
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			ProtoWriter.WriteString(text, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			ProtoWriter.WriteString(text, dest);
 		}
-		if (a.useRibbonSprite)
+		if (obj.useRibbonSprite)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.useRibbonSprite, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.useRibbonSprite, dest);
 		}
-		string text2 = a.ribbonSprite;
+		string text2 = obj.ribbonSprite;
 		if (text2 != null && text2 != "")
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-			ProtoWriter.WriteString(text2, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			ProtoWriter.WriteString(text2, dest);
 		}
-		InternalColor ribbonColor = a.ribbonColor;
+		InternalColor ribbonColor = obj.ribbonColor;
 		if (ribbonColor != null)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-			SubItemToken token = ProtoWriter.StartSubItem(ribbonColor, b);
-			ProtoSerializer.Write(ribbonColor, b);
-			ProtoWriter.EndSubItem(token, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(ribbonColor, dest);
+			ProtoSerializer.Write(ribbonColor, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
-		string text3 = a.coinSprite;
+		string text3 = obj.coinSprite;
 		if (text3 != null && text3 != "")
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-			ProtoWriter.WriteString(text3, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+			ProtoWriter.WriteString(text3, dest);
 		}
-		if (a.fee != 0)
+		if (obj.fee != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.fee, b);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.fee, dest);
 		}
-		if (a.numBalls != 0)
+		if (obj.numBalls != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.numBalls, b);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.numBalls, dest);
 		}
-		if (a.redsConfiguration != 0)
+		if (obj.redsConfiguration != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.redsConfiguration, b);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.redsConfiguration, dest);
 		}
-		if (a.numLines != 0)
+		if (obj.numLines != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.numLines, b);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.numLines, dest);
 		}
-		if (a.allIn)
+		if (obj.allIn)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.allIn, b);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.allIn, dest);
 		}
-		if (a.minStake != 0)
+		if (obj.minStake != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.minStake, b);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.minStake, dest);
 		}
-		if (a.maxStake != 0)
+		if (obj.maxStake != 0)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.maxStake, b);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.maxStake, dest);
 		}
-		if (a.experienceForWin != 0)
+		if (obj.experienceForWin != 0)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.experienceForWin, b);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.experienceForWin, dest);
 		}
-		if (a.experienceForLose != 0)
+		if (obj.experienceForLose != 0)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.experienceForLose, b);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.experienceForLose, dest);
 		}
-		string text4 = a.rankedConnectionName;
+		string text4 = obj.rankedConnectionName;
 		if (text4 != null && text4 != "")
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.String, b);
-			ProtoWriter.WriteString(text4, b);
+			ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
+			ProtoWriter.WriteString(text4, dest);
 		}
-		if (a.minGamesToPlayBeforeOpen != 0)
+		if (obj.minGamesToPlayBeforeOpen != 0)
 		{
-			ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.minGamesToPlayBeforeOpen, b);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.minGamesToPlayBeforeOpen, dest);
 		}
-		if (a.canUseTopView)
+		if (obj.canUseTopView)
 		{
-			ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.canUseTopView, b);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.canUseTopView, dest);
 		}
-		if (a.aimLengthMult != 0f)
+		if (obj.aimLengthMult != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(a.aimLengthMult, b);
+			ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.aimLengthMult, dest);
 		}
-		SpreadDefinition.FloatRange lengthRange = a.lengthRange;
+		SpreadDefinition.FloatRange lengthRange = obj.lengthRange;
 		if (lengthRange != null)
 		{
-			ProtoWriter.WriteFieldHeader(19, WireType.String, b);
-			SubItemToken token2 = ProtoWriter.StartSubItem(lengthRange, b);
-			ProtoSerializer.Write(lengthRange, b);
-			ProtoWriter.EndSubItem(token2, b);
+			ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
+			SubItemToken token2 = ProtoWriter.StartSubItem(lengthRange, dest);
+			ProtoSerializer.Write(lengthRange, dest);
+			ProtoWriter.EndSubItem(token2, dest);
 		}
-		if (a.prize != 0)
+		if (obj.prize != 0)
 		{
-			ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.prize, b);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.prize, dest);
 		}
-		if (a.room != 0)
+		if (obj.room != 0)
 		{
-			ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.room, b);
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.room, dest);
 		}
-		string text5 = a.roomName;
+		string text5 = obj.roomName;
 		if (text5 != null && text5 != "")
 		{
-			ProtoWriter.WriteFieldHeader(22, WireType.String, b);
-			ProtoWriter.WriteString(text5, b);
+			ProtoWriter.WriteFieldHeader(22, WireType.String, dest);
+			ProtoWriter.WriteString(text5, dest);
 		}
-		if (a.score != 0f)
+		if (obj.score != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(23, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(a.score, b);
+			ProtoWriter.WriteFieldHeader(23, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.score, dest);
 		}
-		if (a.EloRatingK != 0)
+		if (obj.EloRatingK != 0)
 		{
-			ProtoWriter.WriteFieldHeader(24, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.EloRatingK, b);
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.EloRatingK, dest);
 		}
-		string text6 = a.overrideWinMsgOnCard;
+		string text6 = obj.overrideWinMsgOnCard;
 		if (text6 != null && text6 != "")
 		{
-			ProtoWriter.WriteFieldHeader(25, WireType.String, b);
-			ProtoWriter.WriteString(text6, b);
+			ProtoWriter.WriteFieldHeader(25, WireType.String, dest);
+			ProtoWriter.WriteString(text6, dest);
 		}
-		string text7 = a.overrideFeeMsgOnCard;
+		string text7 = obj.overrideFeeMsgOnCard;
 		if (text7 != null && text7 != "")
 		{
-			ProtoWriter.WriteFieldHeader(26, WireType.String, b);
-			ProtoWriter.WriteString(text7, b);
+			ProtoWriter.WriteFieldHeader(26, WireType.String, dest);
+			ProtoWriter.WriteString(text7, dest);
 		}
-		string text8 = a.arenaName;
+		string text8 = obj.arenaName;
 		if (text8 != null && text8 != "")
 		{
-			ProtoWriter.WriteFieldHeader(27, WireType.String, b);
-			ProtoWriter.WriteString(text8, b);
+			ProtoWriter.WriteFieldHeader(27, WireType.String, dest);
+			ProtoWriter.WriteString(text8, dest);
 		}
-		if (a.arenaIndex != 0)
+		if (obj.arenaIndex != 0)
 		{
-			ProtoWriter.WriteFieldHeader(28, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.arenaIndex, b);
+			ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.arenaIndex, dest);
 		}
-		if (a.tableConfigIndex != 0)
+		if (obj.tableConfigIndex != 0)
 		{
-			ProtoWriter.WriteFieldHeader(29, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.tableConfigIndex, b);
+			ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.tableConfigIndex, dest);
 		}
-		if (a.maxStarRankForEntry != 0)
+		if (obj.maxStarRankForEntry != 0)
 		{
-			ProtoWriter.WriteFieldHeader(30, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.maxStarRankForEntry, b);
+			ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.maxStarRankForEntry, dest);
 		}
-		if (a.influenceOfSkill != 0f)
+		if (obj.influenceOfSkill != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(31, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(a.influenceOfSkill, b);
+			ProtoWriter.WriteFieldHeader(31, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.influenceOfSkill, dest);
 		}
-		if (a.skillOffset != 0f)
+		if (obj.skillOffset != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(32, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(a.skillOffset, b);
+			ProtoWriter.WriteFieldHeader(32, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.skillOffset, dest);
 		}
-		if (a.inflounceOfEquipment != 0f)
+		if (obj.inflounceOfEquipment != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(33, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(a.inflounceOfEquipment, b);
+			ProtoWriter.WriteFieldHeader(33, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.inflounceOfEquipment, dest);
 		}
-		if (a.shouldReportToServer)
+		if (obj.shouldReportToServer)
 		{
-			ProtoWriter.WriteFieldHeader(34, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.shouldReportToServer, b);
+			ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.shouldReportToServer, dest);
 		}
-		if (a.shouldShowIntro)
+		if (obj.shouldShowIntro)
 		{
-			ProtoWriter.WriteFieldHeader(35, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.shouldShowIntro, b);
+			ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.shouldShowIntro, dest);
 		}
-		if (a.stars != 0f)
+		if (obj.stars != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(36, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(a.stars, b);
+			ProtoWriter.WriteFieldHeader(36, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.stars, dest);
 		}
-		if (a.starsType != 0)
+		if (obj.starsType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(37, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.starsType, b);
+			ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.starsType, dest);
 		}
-		if (a.racketInfluence != 0f)
+		if (obj.racketInfluence != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(38, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(a.racketInfluence, b);
+			ProtoWriter.WriteFieldHeader(38, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.racketInfluence, dest);
 		}
-		if (a.shoeInfluence != 0f)
+		if (obj.shoeInfluence != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(39, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(a.shoeInfluence, b);
+			ProtoWriter.WriteFieldHeader(39, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.shoeInfluence, dest);
 		}
-		SpreadDefinition.FloatRange maxSkillDifference = a.maxSkillDifference;
+		SpreadDefinition.FloatRange maxSkillDifference = obj.maxSkillDifference;
 		if (maxSkillDifference != null)
 		{
-			ProtoWriter.WriteFieldHeader(40, WireType.String, b);
-			SubItemToken token3 = ProtoWriter.StartSubItem(maxSkillDifference, b);
-			ProtoSerializer.Write(maxSkillDifference, b);
-			ProtoWriter.EndSubItem(token3, b);
+			ProtoWriter.WriteFieldHeader(40, WireType.String, dest);
+			SubItemToken token3 = ProtoWriter.StartSubItem(maxSkillDifference, dest);
+			ProtoSerializer.Write(maxSkillDifference, dest);
+			ProtoWriter.EndSubItem(token3, dest);
 		}
-		string text9 = a.description;
+		string text9 = obj.description;
 		if (text9 != null && text9 != "")
 		{
-			ProtoWriter.WriteFieldHeader(41, WireType.String, b);
-			ProtoWriter.WriteString(text9, b);
+			ProtoWriter.WriteFieldHeader(41, WireType.String, dest);
+			ProtoWriter.WriteString(text9, dest);
 		}
-		if (a.isElite)
+		if (obj.isElite)
 		{
-			ProtoWriter.WriteFieldHeader(42, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.isElite, b);
+			ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.isElite, dest);
 		}
-		if (a.canUseShear)
+		if (obj.canUseShear)
 		{
-			ProtoWriter.WriteFieldHeader(43, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.canUseShear, b);
+			ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.canUseShear, dest);
 		}
-		SpreadDefinition spreadDef = a.spreadDef;
+		SpreadDefinition spreadDef = obj.spreadDef;
 		if (spreadDef != null)
 		{
-			ProtoWriter.WriteFieldHeader(44, WireType.String, b);
-			SubItemToken token4 = ProtoWriter.StartSubItem(spreadDef, b);
-			ProtoSerializer.Write(spreadDef, b);
-			ProtoWriter.EndSubItem(token4, b);
+			ProtoWriter.WriteFieldHeader(44, WireType.String, dest);
+			SubItemToken token4 = ProtoWriter.StartSubItem(spreadDef, dest);
+			ProtoSerializer.Write(spreadDef, dest);
+			ProtoWriter.EndSubItem(token4, dest);
 		}
-		if (a.format != 0)
+		if (obj.format != 0)
 		{
-			ProtoWriter.WriteFieldHeader(45, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.format, b);
+			ProtoWriter.WriteFieldHeader(45, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.format, dest);
 		}
-		RoomFormats formats = a.formats;
+		RoomFormats formats = obj.formats;
 		if (formats != null)
 		{
-			ProtoWriter.WriteFieldHeader(46, WireType.String, b);
-			SubItemToken token5 = ProtoWriter.StartSubItem(formats, b);
-			ProtoSerializer.Write(formats, b);
-			ProtoWriter.EndSubItem(token5, b);
+			ProtoWriter.WriteFieldHeader(46, WireType.String, dest);
+			SubItemToken token5 = ProtoWriter.StartSubItem(formats, dest);
+			ProtoSerializer.Write(formats, dest);
+			ProtoWriter.EndSubItem(token5, dest);
 		}
-		if (a.disableVisualisePower)
+		if (obj.disableVisualisePower)
 		{
-			ProtoWriter.WriteFieldHeader(47, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.disableVisualisePower, b);
+			ProtoWriter.WriteFieldHeader(47, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.disableVisualisePower, dest);
 		}
-		LockCondition lockCondition = a.lockCondition;
+		LockCondition lockCondition = obj.lockCondition;
 		if (lockCondition != null)
 		{
-			ProtoWriter.WriteFieldHeader(48, WireType.String, b);
-			SubItemToken token6 = ProtoWriter.StartSubItem(lockCondition, b);
-			ProtoSerializer.Write(lockCondition, b);
-			ProtoWriter.EndSubItem(token6, b);
+			ProtoWriter.WriteFieldHeader(48, WireType.String, dest);
+			SubItemToken token6 = ProtoWriter.StartSubItem(lockCondition, dest);
+			ProtoSerializer.Write(lockCondition, dest);
+			ProtoWriter.EndSubItem(token6, dest);
 		}
-		string text10 = a.roomUrl;
+		string text10 = obj.roomUrl;
 		if (text10 != null && text10 != "")
 		{
-			ProtoWriter.WriteFieldHeader(49, WireType.String, b);
-			ProtoWriter.WriteString(text10, b);
+			ProtoWriter.WriteFieldHeader(49, WireType.String, dest);
+			ProtoWriter.WriteString(text10, dest);
 		}
-		string text11 = a.roomNameExtension;
+		string text11 = obj.roomNameExtension;
 		if (text11 != null && text11 != "")
 		{
-			ProtoWriter.WriteFieldHeader(50, WireType.String, b);
-			ProtoWriter.WriteString(text11, b);
+			ProtoWriter.WriteFieldHeader(50, WireType.String, dest);
+			ProtoWriter.WriteString(text11, dest);
 		}
-		if (a.aimingType != 0)
+		if (obj.aimingType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(51, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.aimingType, b);
+			ProtoWriter.WriteFieldHeader(51, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.aimingType, dest);
 		}
-		if (a.aimingPressure != 0f)
+		if (obj.aimingPressure != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(52, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(a.aimingPressure, b);
+			ProtoWriter.WriteFieldHeader(52, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.aimingPressure, dest);
 		}
-		if (a.minVersion != 0)
+		if (obj.minVersion != 0)
 		{
-			ProtoWriter.WriteFieldHeader(53, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.minVersion, b);
+			ProtoWriter.WriteFieldHeader(53, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.minVersion, dest);
 		}
-		if (a.showProfilesInGame)
+		if (obj.showProfilesInGame)
 		{
-			ProtoWriter.WriteFieldHeader(54, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.showProfilesInGame, b);
+			ProtoWriter.WriteFieldHeader(54, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.showProfilesInGame, dest);
 		}
-		if (a.controlsIndex != 0)
+		if (obj.controlsIndex != 0)
 		{
-			ProtoWriter.WriteFieldHeader(55, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.controlsIndex, b);
+			ProtoWriter.WriteFieldHeader(55, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.controlsIndex, dest);
 		}
-		if (a.gameRules != 0)
+		if (obj.gameRules != 0)
 		{
-			ProtoWriter.WriteFieldHeader(56, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.gameRules, b);
+			ProtoWriter.WriteFieldHeader(56, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.gameRules, dest);
 		}
-		if (a.lootBoxSeason != 0)
+		if (obj.lootBoxSeason != 0)
 		{
-			ProtoWriter.WriteFieldHeader(57, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.lootBoxSeason, b);
+			ProtoWriter.WriteFieldHeader(57, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.lootBoxSeason, dest);
 		}
-		if (a.giveLootBox)
+		if (obj.giveLootBox)
 		{
-			ProtoWriter.WriteFieldHeader(58, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.giveLootBox, b);
+			ProtoWriter.WriteFieldHeader(58, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.giveLootBox, dest);
 		}
-		if (a.useAimingMultWhenLessThanBalls)
+		if (obj.useAimingMultWhenLessThanBalls)
 		{
-			ProtoWriter.WriteFieldHeader(59, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.useAimingMultWhenLessThanBalls, b);
+			ProtoWriter.WriteFieldHeader(59, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.useAimingMultWhenLessThanBalls, dest);
 		}
-		if (a.aimingMultWhenLessThenBalls != 0f)
+		if (obj.aimingMultWhenLessThenBalls != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(60, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(a.aimingMultWhenLessThenBalls, b);
+			ProtoWriter.WriteFieldHeader(60, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.aimingMultWhenLessThenBalls, dest);
 		}
-		if (a.minBallsBeforeAimingMult != 0)
+		if (obj.minBallsBeforeAimingMult != 0)
 		{
-			ProtoWriter.WriteFieldHeader(61, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.minBallsBeforeAimingMult, b);
+			ProtoWriter.WriteFieldHeader(61, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.minBallsBeforeAimingMult, dest);
 		}
-		if (a.useNominatePockets)
+		if (obj.useNominatePockets)
 		{
-			ProtoWriter.WriteFieldHeader(62, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.useNominatePockets, b);
+			ProtoWriter.WriteFieldHeader(62, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.useNominatePockets, dest);
 		}
-		if (a.use8BallNominatePockets)
+		if (obj.use8BallNominatePockets)
 		{
-			ProtoWriter.WriteFieldHeader(63, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.use8BallNominatePockets, b);
+			ProtoWriter.WriteFieldHeader(63, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.use8BallNominatePockets, dest);
 		}
-		if (a.rackVelocityMult != 0f)
+		if (obj.rackVelocityMult != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(64, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(a.rackVelocityMult, b);
+			ProtoWriter.WriteFieldHeader(64, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.rackVelocityMult, dest);
 		}
-		if (a.overrideTableConfig)
+		if (obj.overrideTableConfig)
 		{
-			ProtoWriter.WriteFieldHeader(65, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.overrideTableConfig, b);
+			ProtoWriter.WriteFieldHeader(65, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.overrideTableConfig, dest);
 		}
-		if (a.physicsTableIndex != 0)
+		if (obj.physicsTableIndex != 0)
 		{
-			ProtoWriter.WriteFieldHeader(66, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.physicsTableIndex, b);
+			ProtoWriter.WriteFieldHeader(66, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.physicsTableIndex, dest);
 		}
-		if (a.overrideBallScale)
+		if (obj.overrideBallScale)
 		{
-			ProtoWriter.WriteFieldHeader(67, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.overrideBallScale, b);
+			ProtoWriter.WriteFieldHeader(67, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.overrideBallScale, dest);
 		}
-		if (a.ballScale != 0f)
+		if (obj.ballScale != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(68, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(a.ballScale, b);
+			ProtoWriter.WriteFieldHeader(68, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.ballScale, dest);
 		}
-		if (a.bonusForMySeasonCue != 0)
+		if (obj.bonusForMySeasonCue != 0)
 		{
-			ProtoWriter.WriteFieldHeader(69, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.bonusForMySeasonCue, b);
+			ProtoWriter.WriteFieldHeader(69, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.bonusForMySeasonCue, dest);
 		}
-		if (a.bonusForMySeasonCueMin != 0)
+		if (obj.bonusForMySeasonCueMin != 0)
 		{
-			ProtoWriter.WriteFieldHeader(70, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.bonusForMySeasonCueMin, b);
+			ProtoWriter.WriteFieldHeader(70, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.bonusForMySeasonCueMin, dest);
 		}
-		if (a.bonusForMySeasonCueMax != 0)
+		if (obj.bonusForMySeasonCueMax != 0)
 		{
-			ProtoWriter.WriteFieldHeader(71, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.bonusForMySeasonCueMax, b);
+			ProtoWriter.WriteFieldHeader(71, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.bonusForMySeasonCueMax, dest);
 		}
-		if (a.timeIntervalForUpdateSponsorshipsInSeconds != 0L)
+		if (obj.timeIntervalForUpdateSponsorshipsInSeconds != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(72, WireType.Variant, b);
-			ProtoWriter.WriteInt64(a.timeIntervalForUpdateSponsorshipsInSeconds, b);
+			ProtoWriter.WriteFieldHeader(72, WireType.Variant, dest);
+			ProtoWriter.WriteInt64(obj.timeIntervalForUpdateSponsorshipsInSeconds, dest);
 		}
-		if (a.connectionFlowType != 0)
+		if (obj.connectionFlowType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(74, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.connectionFlowType, b);
+			ProtoWriter.WriteFieldHeader(74, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.connectionFlowType, dest);
 		}
-		string text12 = a.customServerAddress;
+		string text12 = obj.customServerAddress;
 		if (text12 != null && text12 != "")
 		{
-			ProtoWriter.WriteFieldHeader(75, WireType.String, b);
-			ProtoWriter.WriteString(text12, b);
+			ProtoWriter.WriteFieldHeader(75, WireType.String, dest);
+			ProtoWriter.WriteString(text12, dest);
 		}
-		if (a.serverPort != 0)
+		if (obj.serverPort != 0)
 		{
-			ProtoWriter.WriteFieldHeader(76, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.serverPort, b);
+			ProtoWriter.WriteFieldHeader(76, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.serverPort, dest);
 		}
-		if (a.connectionProtocol != 0)
+		if (obj.connectionProtocol != 0)
 		{
-			ProtoWriter.WriteFieldHeader(77, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.connectionProtocol, b);
+			ProtoWriter.WriteFieldHeader(77, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.connectionProtocol, dest);
 		}
-		if (a.isOffline)
+		if (obj.isOffline)
 		{
-			ProtoWriter.WriteFieldHeader(78, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.isOffline, b);
+			ProtoWriter.WriteFieldHeader(78, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.isOffline, dest);
 		}
-		if (a.maxTimesToGiveLootBox != 0)
+		if (obj.maxTimesToGiveLootBox != 0)
 		{
-			ProtoWriter.WriteFieldHeader(79, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.maxTimesToGiveLootBox, b);
+			ProtoWriter.WriteFieldHeader(79, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.maxTimesToGiveLootBox, dest);
 		}
-		if (a.rewindTime != 0f)
+		if (obj.rewindTime != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(80, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(a.rewindTime, b);
+			ProtoWriter.WriteFieldHeader(80, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.rewindTime, dest);
 		}
-		string text13 = a.roomStyleBase;
+		string text13 = obj.roomStyleBase;
 		if (text13 != null && text13 != "")
 		{
-			ProtoWriter.WriteFieldHeader(81, WireType.String, b);
-			ProtoWriter.WriteString(text13, b);
+			ProtoWriter.WriteFieldHeader(81, WireType.String, dest);
+			ProtoWriter.WriteString(text13, dest);
 		}
-		if (a.maxTimeForPlayerTurn != 0f)
+		if (obj.maxTimeForPlayerTurn != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(82, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(a.maxTimeForPlayerTurn, b);
+			ProtoWriter.WriteFieldHeader(82, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.maxTimeForPlayerTurn, dest);
 		}
-		if (a.useTopViewCameraForShots)
+		if (obj.useTopViewCameraForShots)
 		{
-			ProtoWriter.WriteFieldHeader(83, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.useTopViewCameraForShots, b);
+			ProtoWriter.WriteFieldHeader(83, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.useTopViewCameraForShots, dest);
 		}
-		string text14 = a.tableNameConfigIndex;
+		string text14 = obj.tableNameConfigIndex;
 		if (text14 != null && text14 != "")
 		{
-			ProtoWriter.WriteFieldHeader(84, WireType.String, b);
-			ProtoWriter.WriteString(text14, b);
+			ProtoWriter.WriteFieldHeader(84, WireType.String, dest);
+			ProtoWriter.WriteString(text14, dest);
 		}
-		if (a.isGivingSponsorships)
+		if (obj.isGivingSponsorships)
 		{
-			ProtoWriter.WriteFieldHeader(85, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.isGivingSponsorships, b);
+			ProtoWriter.WriteFieldHeader(85, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.isGivingSponsorships, dest);
 		}
-		List<TaskProbability> taskProbabilities = a.taskProbabilities;
+		List<TaskProbability> taskProbabilities = obj.taskProbabilities;
 		if (taskProbabilities != null)
 		{
 			foreach (TaskProbability tp in taskProbabilities)
 			{
-				ProtoWriter.WriteFieldHeader(86, WireType.String, b);
-				SubItemToken token7 = ProtoWriter.StartSubItem(tp, b);
-				ProtoSerializer.Write(tp, b);
-				ProtoWriter.EndSubItem(token7, b);
+				ProtoWriter.WriteFieldHeader(86, WireType.String, dest);
+				SubItemToken token7 = ProtoWriter.StartSubItem(tp, dest);
+				ProtoSerializer.Write(tp, dest);
+				ProtoWriter.EndSubItem(token7, dest);
 			}
 		}
-		List<int> arenaIndexes = a.arenaIndexes;
+		List<int> arenaIndexes = obj.arenaIndexes;
 		if (arenaIndexes != null)
 		{
 			foreach (int num in arenaIndexes)
 			{
-				ProtoWriter.WriteFieldHeader(87, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num, b);
+				ProtoWriter.WriteFieldHeader(87, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(num, dest);
 			}
 		}
-		string text15 = a.openLink;
+		string text15 = obj.openLink;
 		if (text15 != null && text15 != "")
 		{
-			ProtoWriter.WriteFieldHeader(88, WireType.String, b);
-			ProtoWriter.WriteString(text15, b);
+			ProtoWriter.WriteFieldHeader(88, WireType.String, dest);
+			ProtoWriter.WriteString(text15, dest);
 		}
-		if (a.preferTopView)
+		if (obj.preferTopView)
 		{
-			ProtoWriter.WriteFieldHeader(90, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.preferTopView, b);
+			ProtoWriter.WriteFieldHeader(90, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.preferTopView, dest);
 		}
-		if (a.useFx)
+		if (obj.useFx)
 		{
-			ProtoWriter.WriteFieldHeader(91, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.useFx, b);
+			ProtoWriter.WriteFieldHeader(91, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.useFx, dest);
 		}
-		if (a.useFxIfHasFXDefinedInSettings)
+		if (obj.useFxIfHasFXDefinedInSettings)
 		{
-			ProtoWriter.WriteFieldHeader(92, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.useFxIfHasFXDefinedInSettings, b);
+			ProtoWriter.WriteFieldHeader(92, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.useFxIfHasFXDefinedInSettings, dest);
 		}
-		if (a.hideOnAndroid)
+		if (obj.hideOnAndroid)
 		{
-			ProtoWriter.WriteFieldHeader(93, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.hideOnAndroid, b);
+			ProtoWriter.WriteFieldHeader(93, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.hideOnAndroid, dest);
 		}
-		if (a.hideOnIOS)
+		if (obj.hideOnIOS)
 		{
-			ProtoWriter.WriteFieldHeader(94, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.hideOnIOS, b);
+			ProtoWriter.WriteFieldHeader(94, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.hideOnIOS, dest);
 		}
-		if (a.topViewPrimary)
+		if (obj.topViewPrimary)
 		{
-			ProtoWriter.WriteFieldHeader(95, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.topViewPrimary, b);
+			ProtoWriter.WriteFieldHeader(95, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.topViewPrimary, dest);
 		}
-		if (a.snookersRequiredToWin != 0)
+		if (obj.snookersRequiredToWin != 0)
 		{
-			ProtoWriter.WriteFieldHeader(96, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.snookersRequiredToWin, b);
+			ProtoWriter.WriteFieldHeader(96, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.snookersRequiredToWin, dest);
 		}
-		if (a.useSnookerStateGameTypeIfPossible)
+		if (obj.useSnookerStateGameTypeIfPossible)
 		{
-			ProtoWriter.WriteFieldHeader(97, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(a.useSnookerStateGameTypeIfPossible, b);
+			ProtoWriter.WriteFieldHeader(97, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(obj.useSnookerStateGameTypeIfPossible, dest);
 		}
-		if (a.mt != 0)
+		if (obj.mt != 0)
 		{
-			ProtoWriter.WriteFieldHeader(98, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.mt, b);
+			ProtoWriter.WriteFieldHeader(98, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.mt, dest);
 		}
-		if (a.wt != 0)
+		if (obj.wt != 0)
 		{
-			ProtoWriter.WriteFieldHeader(99, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.wt, b);
+			ProtoWriter.WriteFieldHeader(99, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.wt, dest);
 		}
-		if (a.lt != 0)
+		if (obj.lt != 0)
 		{
-			ProtoWriter.WriteFieldHeader(100, WireType.Variant, b);
-			ProtoWriter.WriteInt32(a.lt, b);
+			ProtoWriter.WriteFieldHeader(100, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(obj.lt, dest);
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }

@@ -8,23 +8,23 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Writes commandType, id and isExecuted as fields 1 to 3; 0, null and false are not written.
     /// </summary>
     private static void Write(
-        global::ProtoModels.Snooker.GameStateCommand ____value,
+        global::ProtoModels.Snooker.GameStateCommand obj,
         ProtoWriter dest)
     {
-        if(____value.GetType() != typeof(global::ProtoModels.Snooker.GameStateCommand)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.GameStateCommand), ____value.GetType());
+        if(obj.GetType() != typeof(global::ProtoModels.Snooker.GameStateCommand)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.GameStateCommand), obj.GetType());
         }
-        int num = ____value.commandType;
+        int num = obj.commandType;
         if(num != 0) {
                  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                  ProtoWriter.WriteInt32(num, dest);
         }
-        string text = ____value.id;
+        string text = obj.id;
         if(text != null) {
          ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
          ProtoWriter.WriteString(text, dest);
         }
-        bool flag = ____value.isExecuted;
+        bool flag = obj.isExecuted;
         if(flag != false) {
                  ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                  ProtoWriter.WriteBoolean(flag, dest);
@@ -32,10 +32,10 @@ public sealed partial class ProtoSerializer : TypeModel {
     }
 
     /// <summary>
-    /// Reads one GameStateCommand, merging into ____result when one is passed in. Fields may arrive
+    /// Reads one GameStateCommand, merging into obj when one is passed in. Fields may arrive
     /// in any order; a repeated scalar field overwrites the earlier value.
     /// </summary>
-    private static global::ProtoModels.Snooker.GameStateCommand Read(global::ProtoModels.Snooker.GameStateCommand ____result, ProtoReader source)
+    private static global::ProtoModels.Snooker.GameStateCommand Read(global::ProtoModels.Snooker.GameStateCommand obj, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -46,21 +46,21 @@ public sealed partial class ProtoSerializer : TypeModel {
                 // The instance is created on the first field seen and registered with the reader
                 // through NoteObject before any value is stored. An object passed in is filled in
                 // place rather than replaced.
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommand(), source);
-                ____result.commandType = source.ReadInt32();
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GameStateCommand(), source);
+                obj.commandType = source.ReadInt32();
                 break;
                 case 2:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommand(), source);
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GameStateCommand(), source);
                 string text = source.ReadString();
                 // Only a non-null string replaces id; an empty string does replace it.
-                if(text != null) ____result.id = text;
+                if(text != null) obj.id = text;
                 break;
                 case 3:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommand(), source);
-                ____result.isExecuted = source.ReadBoolean();
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GameStateCommand(), source);
+                obj.isExecuted = source.ReadBoolean();
                 break;
                 default:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommand(), source);
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GameStateCommand(), source);
                 // Unknown field numbers are skipped and discarded, so they are lost if this object
                 // is written back out.
                 source.SkipField();
@@ -68,8 +68,8 @@ public sealed partial class ProtoSerializer : TypeModel {
             }
         }
         // A payload with no fields still yields a new default instance, never null.
-        if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommand(), source);
-        return ____result;
+        if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GameStateCommand(), source);
+        return obj;
     }
 
     /// <summary>
@@ -78,15 +78,15 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// round trip. The argument itself must be non-null, since GetType is called on it.
     /// </summary>
     private static void Write(
-        global::ProtoModels.Snooker.GameStateCommands ____value,
+        global::ProtoModels.Snooker.GameStateCommands obj,
         ProtoWriter dest)
     {
         // Only the exact type is accepted; a subclass throws rather than being written as this
         // type.
-        if(____value.GetType() != typeof(global::ProtoModels.Snooker.GameStateCommands)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.GameStateCommands), ____value.GetType());
+        if(obj.GetType() != typeof(global::ProtoModels.Snooker.GameStateCommands)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.GameStateCommands), obj.GetType());
         }
-        global::System.Collections.Generic.List<global::ProtoModels.Snooker.GameStateCommand> tmp = ____value.commands;
+        global::System.Collections.Generic.List<global::ProtoModels.Snooker.GameStateCommand> tmp = obj.commands;
         if(tmp != null) {
             global::System.Collections.Generic.List<global::ProtoModels.Snooker.GameStateCommand>.Enumerator enumerator2 = tmp.GetEnumerator();
             while(enumerator2.MoveNext()) {
@@ -104,7 +104,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Any field other than 1 is skipped, so the object only ever carries the command list.
     /// </summary>
     private static global::ProtoModels.Snooker.GameStateCommands Read(
-        global::ProtoModels.Snooker.GameStateCommands ____result,
+        global::ProtoModels.Snooker.GameStateCommands obj,
         ProtoReader source)
     {
         int num;
@@ -113,8 +113,8 @@ public sealed partial class ProtoSerializer : TypeModel {
             switch (num)
             {
                 case 1:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommands(), source);
-                global::System.Collections.Generic.List<global::ProtoModels.Snooker.GameStateCommand> tmp2 = ____result.commands;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GameStateCommands(), source);
+                global::System.Collections.Generic.List<global::ProtoModels.Snooker.GameStateCommand> tmp2 = obj.commands;
                 global::System.Collections.Generic.List<global::ProtoModels.Snooker.GameStateCommand> original = tmp2;
                 if(tmp2 == null) tmp2 = new global::System.Collections.Generic.List<global::ProtoModels.Snooker.GameStateCommand>();
                 // Consecutive entries with the same field number are read in one pass.
@@ -134,38 +134,38 @@ public sealed partial class ProtoSerializer : TypeModel {
                 // A list that already existed was filled in place and needs no reassignment; only
                 // a newly created list is stored back on the object.
                 original = (object.ReferenceEquals(original, tmp2) ? null : tmp2);
-                if(original != null) ____result.commands = original;
+                if(original != null) obj.commands = original;
                 break;
                 default:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommands(), source);
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GameStateCommands(), source);
                 source.SkipField();
                 break;
             }
         }
         // An empty payload returns a new instance whose list is left as the constructor set it.
-        if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GameStateCommands(), source);
-        return ____result;
+        if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GameStateCommands(), source);
+        return obj;
     }
 
     /// <summary>
     /// Each vector is a length-prefixed sub-item under field 1 or 2; a null vector writes nothing.
     /// </summary>
     private static void Write(
-        global::ProtoModels.Snooker.GGPhyMotionParams ____value,
+        global::ProtoModels.Snooker.GGPhyMotionParams obj,
         ProtoWriter dest)
     {
-        if(____value.GetType() != typeof(global::ProtoModels.Snooker.GGPhyMotionParams)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.GGPhyMotionParams), ____value.GetType());
+        if(obj.GetType() != typeof(global::ProtoModels.Snooker.GGPhyMotionParams)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.GGPhyMotionParams), obj.GetType());
         }
         SubItemToken token;
-        global::ProtoModels.Snooker.InternalVector3 fieldValue = ____value.velocity;
+        global::ProtoModels.Snooker.InternalVector3 fieldValue = obj.velocity;
         if(fieldValue != null) {
          ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue, dest);
          Write(fieldValue, dest);
          ProtoWriter.EndSubItem(token, dest);
         }
-        global::ProtoModels.Snooker.InternalVector3 fieldValue2 = ____value.angularVelocity;
+        global::ProtoModels.Snooker.InternalVector3 fieldValue2 = obj.angularVelocity;
         if(fieldValue2 != null) {
          ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue2, dest);
@@ -174,14 +174,14 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // Unknown fields kept from an earlier read are written after the known fields, so fields
         // this model does not know survive a read-then-write.
-        ProtoWriter.AppendExtensionData(____value, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Nested vectors are read into the existing instance when one is present, so a vector payload
     /// carrying only some fields changes only those.
     /// </summary>
     private static global::ProtoModels.Snooker.GGPhyMotionParams Read(
-        global::ProtoModels.Snooker.GGPhyMotionParams ____result,
+        global::ProtoModels.Snooker.GGPhyMotionParams obj,
         ProtoReader source)
     {
         int num;
@@ -190,8 +190,8 @@ public sealed partial class ProtoSerializer : TypeModel {
             switch (num)
             {
                 case 1:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyMotionParams(), source);
-                global::ProtoModels.Snooker.InternalVector3 fieldValue = ____result.velocity;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GGPhyMotionParams(), source);
+                global::ProtoModels.Snooker.InternalVector3 fieldValue = obj.velocity;
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.InternalVector3 tmp = Read(fieldValue, source);
                 ProtoReader.EndSubItem(token, source);
@@ -201,12 +201,12 @@ public sealed partial class ProtoSerializer : TypeModel {
                     tmp != null
                     && !object.ReferenceEquals(tmp, fieldValue))
                 {
-                    ____result.velocity = tmp;
+                    obj.velocity = tmp;
                 }
                 break;
                 case 2:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyMotionParams(), source);
-                global::ProtoModels.Snooker.InternalVector3 fieldValue2 = ____result.angularVelocity;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GGPhyMotionParams(), source);
+                global::ProtoModels.Snooker.InternalVector3 fieldValue2 = obj.angularVelocity;
                 SubItemToken token2 = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.InternalVector3 tmp2 = Read(fieldValue2, source);
                 ProtoReader.EndSubItem(token2, source);
@@ -214,19 +214,19 @@ public sealed partial class ProtoSerializer : TypeModel {
                     tmp2 != null
                     && !object.ReferenceEquals(tmp2, fieldValue2))
                 {
-                    ____result.angularVelocity = tmp2;
+                    obj.angularVelocity = tmp2;
                 }
                 break;
                 default:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyMotionParams(), source);
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GGPhyMotionParams(), source);
                 // Unknown fields are stored on the object rather than skipped, pairing with
                 // AppendExtensionData in Write.
-                source.AppendExtensionData(____result);
+                source.AppendExtensionData(obj);
                 break;
             }
         }
-        if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyMotionParams(), source);
-        return ____result;
+        if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GGPhyMotionParams(), source);
+        return obj;
     }
 
     /// <summary>
@@ -234,31 +234,31 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// unknown fields.
     /// </summary>
     private static void Write(
-        global::ProtoModels.Snooker.GGPhyTransform ____value,
+        global::ProtoModels.Snooker.GGPhyTransform obj,
         ProtoWriter dest)
     {
-        if(____value.GetType() != typeof(global::ProtoModels.Snooker.GGPhyTransform)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.GGPhyTransform), ____value.GetType());
+        if(obj.GetType() != typeof(global::ProtoModels.Snooker.GGPhyTransform)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.GGPhyTransform), obj.GetType());
         }
         SubItemToken token;
-        global::ProtoModels.Snooker.InternalVector3 fieldValue = ____value.position;
+        global::ProtoModels.Snooker.InternalVector3 fieldValue = obj.position;
         if(fieldValue != null) {
          ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue, dest);
          Write(fieldValue, dest);
          ProtoWriter.EndSubItem(token, dest);
         }
-        global::ProtoModels.Snooker.InternalVector4 fieldValue2 = ____value.rotation;
+        global::ProtoModels.Snooker.InternalVector4 fieldValue2 = obj.rotation;
         if(fieldValue2 != null) {
          ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue2, dest);
          Write(fieldValue2, dest);
          ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoWriter.AppendExtensionData(____value, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::ProtoModels.Snooker.GGPhyTransform Read(
-        global::ProtoModels.Snooker.GGPhyTransform ____result,
+        global::ProtoModels.Snooker.GGPhyTransform obj,
         ProtoReader source)
     {
         int num;
@@ -267,36 +267,36 @@ public sealed partial class ProtoSerializer : TypeModel {
             switch (num)
             {
                 case 1:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyTransform(), source);
-                global::ProtoModels.Snooker.InternalVector3 fieldValue = ____result.position;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GGPhyTransform(), source);
+                global::ProtoModels.Snooker.InternalVector3 fieldValue = obj.position;
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.InternalVector3 tmp = Read(fieldValue, source);
                 ProtoReader.EndSubItem(token, source);
                 if (tmp != null && !object.ReferenceEquals(tmp, fieldValue))
                 {
-                    ____result.position = tmp;
+                    obj.position = tmp;
                 }
                 break;
                 case 2:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyTransform(), source);
-                global::ProtoModels.Snooker.InternalVector4 fieldValue2 = ____result.rotation;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GGPhyTransform(), source);
+                global::ProtoModels.Snooker.InternalVector4 fieldValue2 = obj.rotation;
                 SubItemToken token2 = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.InternalVector4 tmp2 = Read(fieldValue2, source);
                 ProtoReader.EndSubItem(token2, source);
                 if (tmp2 != null && !object.ReferenceEquals(tmp2, fieldValue2))
                 {
-                    ____result.rotation = tmp2;
+                    obj.rotation = tmp2;
                 }
                 break;
                 default:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyTransform(), source);
-                source.AppendExtensionData(____result);
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GGPhyTransform(), source);
+                source.AppendExtensionData(obj);
                 break;
             }
         }
         // A transform with no fields still comes back as a new instance, not null.
-        if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.GGPhyTransform(), source);
-        return ____result;
+        if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.GGPhyTransform(), source);
+        return obj;
     }
 
     /// <summary>
@@ -304,35 +304,35 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// reader skips them.
     /// </summary>
     private static void Write(
-        global::ProtoModels.Snooker.HitBallParams ____value,
+        global::ProtoModels.Snooker.HitBallParams obj,
         ProtoWriter dest)
     {
-        if(____value.GetType() != typeof(global::ProtoModels.Snooker.HitBallParams)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.HitBallParams), ____value.GetType());
+        if(obj.GetType() != typeof(global::ProtoModels.Snooker.HitBallParams)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.HitBallParams), obj.GetType());
         }
         SubItemToken token;
-        global::ProtoModels.Snooker.Vector3 fieldValue = ____value.cueBallPosition;
+        global::ProtoModels.Snooker.Vector3 fieldValue = obj.cueBallPosition;
         if(fieldValue != null) {
          ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue, dest);
          Write(fieldValue, dest);
          ProtoWriter.EndSubItem(token, dest);
         }
-        global::ProtoModels.Snooker.Vector4 fieldValue2 = ____value.cueBallRotation;
+        global::ProtoModels.Snooker.Vector4 fieldValue2 = obj.cueBallRotation;
         if(fieldValue2 != null) {
          ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue2, dest);
          Write(fieldValue2, dest);
          ProtoWriter.EndSubItem(token, dest);
         }
-        global::ProtoModels.Snooker.Vector3 fieldValue3 = ____value.newVelocity;
+        global::ProtoModels.Snooker.Vector3 fieldValue3 = obj.newVelocity;
         if(fieldValue3 != null) {
          ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue3, dest);
          Write(fieldValue3, dest);
          ProtoWriter.EndSubItem(token, dest);
         }
-        global::ProtoModels.Snooker.Vector3 fieldValue4 = ____value.newAngularVelocity;
+        global::ProtoModels.Snooker.Vector3 fieldValue4 = obj.newAngularVelocity;
         if(fieldValue4 != null) {
          ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue4, dest);
@@ -345,7 +345,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// GGPhy readers.
     /// </summary>
     private static global::ProtoModels.Snooker.HitBallParams Read(
-        global::ProtoModels.Snooker.HitBallParams ____result,
+        global::ProtoModels.Snooker.HitBallParams obj,
         ProtoReader source)
     {
         int num;
@@ -354,59 +354,59 @@ public sealed partial class ProtoSerializer : TypeModel {
             switch (num)
             {
                 case 1:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitBallParams(), source);
-                global::ProtoModels.Snooker.Vector3 fieldValue = ____result.cueBallPosition;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitBallParams(), source);
+                global::ProtoModels.Snooker.Vector3 fieldValue = obj.cueBallPosition;
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.Vector3 tmp = Read(fieldValue, source);
                 ProtoReader.EndSubItem(token, source);
                 if (tmp != null && !object.ReferenceEquals(tmp, fieldValue))
                 {
-                    ____result.cueBallPosition = tmp;
+                    obj.cueBallPosition = tmp;
                 }
                 break;
                 case 2:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitBallParams(), source);
-                global::ProtoModels.Snooker.Vector4 fieldValue2 = ____result.cueBallRotation;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitBallParams(), source);
+                global::ProtoModels.Snooker.Vector4 fieldValue2 = obj.cueBallRotation;
                 SubItemToken token2 = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.Vector4 tmp2 = Read(fieldValue2, source);
                 ProtoReader.EndSubItem(token2, source);
                 if (tmp2 != null && !object.ReferenceEquals(tmp2, fieldValue2))
                 {
-                    ____result.cueBallRotation = tmp2;
+                    obj.cueBallRotation = tmp2;
                 }
                 break;
                 case 3:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitBallParams(), source);
-                global::ProtoModels.Snooker.Vector3 fieldValue3 = ____result.newVelocity;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitBallParams(), source);
+                global::ProtoModels.Snooker.Vector3 fieldValue3 = obj.newVelocity;
                 SubItemToken token3 = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.Vector3 tmp3 = Read(fieldValue3, source);
                 ProtoReader.EndSubItem(token3, source);
                 if (tmp3 != null && !object.ReferenceEquals(tmp3, fieldValue3))
                 {
-                    ____result.newVelocity = tmp3;
+                    obj.newVelocity = tmp3;
                 }
                 break;
                 case 4:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitBallParams(), source);
-                global::ProtoModels.Snooker.Vector3 fieldValue4 = ____result.newAngularVelocity;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitBallParams(), source);
+                global::ProtoModels.Snooker.Vector3 fieldValue4 = obj.newAngularVelocity;
                 SubItemToken token4 = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.Vector3 tmp4 = Read(fieldValue4, source);
                 ProtoReader.EndSubItem(token4, source);
                 if (tmp4 != null && !object.ReferenceEquals(tmp4, fieldValue4))
                 {
-                    ____result.newAngularVelocity = tmp4;
+                    obj.newAngularVelocity = tmp4;
                 }
                 break;
                 default:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitBallParams(), source);
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitBallParams(), source);
                 // Unknown fields are dropped here, so a write after this read no longer carries
                 // them.
                 source.SkipField();
                 break;
             }
         }
-        if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitBallParams(), source);
-        return ____result;
+        if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitBallParams(), source);
+        return obj;
     }
 
     /// <summary>
@@ -415,35 +415,35 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// has it, so 0 and "not set" cannot be told apart. Unknown fields are not written back here.
     /// </summary>
     private static void Write(
-        global::ProtoModels.Snooker.HitInfo ____value,
+        global::ProtoModels.Snooker.HitInfo obj,
         ProtoWriter dest)
     {
-        if(____value.GetType() != typeof(global::ProtoModels.Snooker.HitInfo)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.HitInfo), ____value.GetType());
+        if(obj.GetType() != typeof(global::ProtoModels.Snooker.HitInfo)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.HitInfo), obj.GetType());
         }
         SubItemToken token;
-        global::ProtoModels.Snooker.BoardState fieldValue = ____value.stateAtStart;
+        global::ProtoModels.Snooker.BoardState fieldValue = obj.stateAtStart;
         if(fieldValue != null) {
          ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue, dest);
          Write(fieldValue, dest);
          ProtoWriter.EndSubItem(token, dest);
         }
-        global::ProtoModels.Snooker.PlayerBreak fieldValue2 = ____value.playerBreak;
+        global::ProtoModels.Snooker.PlayerBreak fieldValue2 = obj.playerBreak;
         if(fieldValue2 != null) {
          ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue2, dest);
          Write(fieldValue2, dest);
          ProtoWriter.EndSubItem(token, dest);
         }
-        global::ProtoModels.Snooker.BoardState fieldValue3 = ____value.stateMissed;
+        global::ProtoModels.Snooker.BoardState fieldValue3 = obj.stateMissed;
         if(fieldValue3 != null) {
          ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue3, dest);
          Write(fieldValue3, dest);
          ProtoWriter.EndSubItem(token, dest);
         }
-        global::ProtoModels.Snooker.PlayerBreak fieldValue4 = ____value.breakMissed;
+        global::ProtoModels.Snooker.PlayerBreak fieldValue4 = obj.breakMissed;
         if(fieldValue4 != null) {
          ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue4, dest);
@@ -452,12 +452,12 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // A negative int32 is written as a 10-byte varint, so -1 costs 11 bytes with its header
         // while 1 costs 2.
-        int num = ____value.playerThatHitServerId;
+        int num = obj.playerThatHitServerId;
         if(num != 0) {
                  ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                  ProtoWriter.WriteInt32(num, dest);
         }
-        float num2 = ____value.additionalTime;
+        float num2 = obj.additionalTime;
         // -0f compares equal to 0f, so negative zero is omitted as well; NaN compares unequal to
         // everything and is written.
         if(num2 != 0f) {
@@ -465,42 +465,42 @@ public sealed partial class ProtoSerializer : TypeModel {
                  ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
                  ProtoWriter.WriteSingle(num2, dest);
         }
-        float num3 = ____value.spentTime;
+        float num3 = obj.spentTime;
         if(num3 != 0f) {
                  ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, dest);
                  ProtoWriter.WriteSingle(num3, dest);
         }
-        bool flag = ____value.isReplayingMiss;
+        bool flag = obj.isReplayingMiss;
         if(flag != false) {
                  ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                  ProtoWriter.WriteBoolean(flag, dest);
         }
-        bool flag2 = ____value.isMoving;
+        bool flag2 = obj.isMoving;
         if(flag2 != false) {
                  ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                  ProtoWriter.WriteBoolean(flag2, dest);
         }
-        bool flag3 = ____value.inGame;
+        bool flag3 = obj.inGame;
         if(flag3 != false) {
                  ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                  ProtoWriter.WriteBoolean(flag3, dest);
         }
-        bool flag4 = ____value.isTimeout;
+        bool flag4 = obj.isTimeout;
         if(flag4 != false) {
                  ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                  ProtoWriter.WriteBoolean(flag4, dest);
         }
-        bool flag5 = ____value.isFreeBall;
+        bool flag5 = obj.isFreeBall;
         if(flag5 != false) {
                  ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                  ProtoWriter.WriteBoolean(flag5, dest);
         }
-        bool flag6 = ____value.isSnookered;
+        bool flag6 = obj.isSnookered;
         if(flag6 != false) {
                  ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                  ProtoWriter.WriteBoolean(flag6, dest);
         }
-        global::ProtoModels.Snooker.StartTurnParams fieldValue5 = ____value.startTurnParams;
+        global::ProtoModels.Snooker.StartTurnParams fieldValue5 = obj.startTurnParams;
         if(fieldValue5 != null) {
          ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue5, dest);
@@ -509,12 +509,12 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // Example: turnNumber 3 writes header byte 120 (15 << 3 | 0) followed by the single byte
         // 3.
-        int num4 = ____value.turnNumber;
+        int num4 = obj.turnNumber;
         if(num4 != 0) {
                  ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
                  ProtoWriter.WriteInt32(num4, dest);
         }
-        string text = ____value.id;
+        string text = obj.id;
         // Null is omitted, but an empty string is written as a zero-length field.
         if(text != null) {
          // From field 16 on, the header no longer fits in one byte: 16 << 3 | 2 = 130 needs a
@@ -522,7 +522,7 @@ public sealed partial class ProtoSerializer : TypeModel {
          ProtoWriter.WriteFieldHeader(16, WireType.String, dest);
          ProtoWriter.WriteString(text, dest);
         }
-        global::ProtoModels.Snooker.HitBallParams fieldValue6 = ____value.hitBallParams;
+        global::ProtoModels.Snooker.HitBallParams fieldValue6 = obj.hitBallParams;
         if(fieldValue6 != null) {
          ProtoWriter.WriteFieldHeader(17, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue6, dest);
@@ -531,19 +531,19 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // A null wrapper writes nothing, whereas a wrapper holding an empty list writes an empty
         // field 18 of two bytes.
-        global::ProtoModels.Snooker.GameStateCommands fieldValue7 = ____value.commands;
+        global::ProtoModels.Snooker.GameStateCommands fieldValue7 = obj.commands;
         if(fieldValue7 != null) {
          ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
          token = ProtoWriter.StartSubItem(fieldValue7, dest);
          Write(fieldValue7, dest);
          ProtoWriter.EndSubItem(token, dest);
         }
-        int num5 = ____value.playerThatWonServerId;
+        int num5 = obj.playerThatWonServerId;
         if(num5 != 0) {
                  ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
                  ProtoWriter.WriteInt32(num5, dest);
         }
-        int num6 = ____value.continueFromPointOption;
+        int num6 = obj.continueFromPointOption;
         if(num6 != 0) {
                  ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
                  ProtoWriter.WriteInt32(num6, dest);
@@ -555,7 +555,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// are skipped, as Write does not write them back.
     /// </summary>
     private static global::ProtoModels.Snooker.HitInfo Read(
-        global::ProtoModels.Snooker.HitInfo ____result,
+        global::ProtoModels.Snooker.HitInfo obj,
         ProtoReader source)
     {
         int num;
@@ -564,142 +564,142 @@ public sealed partial class ProtoSerializer : TypeModel {
             switch (num)
             {
                 case 1:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                global::ProtoModels.Snooker.BoardState fieldValue1 = ____result.stateAtStart;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                global::ProtoModels.Snooker.BoardState fieldValue1 = obj.stateAtStart;
                 SubItemToken token1 = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.BoardState tmp1 = Read(fieldValue1, source);
                 ProtoReader.EndSubItem(token1, source);
                 if (tmp1 != null && !object.ReferenceEquals(tmp1, fieldValue1))
                 {
-                    ____result.stateAtStart = tmp1;
+                    obj.stateAtStart = tmp1;
                 }
                 break;
                 case 2:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                global::ProtoModels.Snooker.PlayerBreak fieldValue2 = ____result.playerBreak;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                global::ProtoModels.Snooker.PlayerBreak fieldValue2 = obj.playerBreak;
                 SubItemToken token2 = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.PlayerBreak tmp2 = Read(fieldValue2, source);
                 ProtoReader.EndSubItem(token2, source);
                 if (tmp2 != null && !object.ReferenceEquals(tmp2, fieldValue2))
                 {
-                    ____result.playerBreak = tmp2;
+                    obj.playerBreak = tmp2;
                 }
                 break;
                 case 3:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                global::ProtoModels.Snooker.BoardState fieldValue3 = ____result.stateMissed;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                global::ProtoModels.Snooker.BoardState fieldValue3 = obj.stateMissed;
                 SubItemToken token3 = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.BoardState tmp3 = Read(fieldValue3, source);
                 ProtoReader.EndSubItem(token3, source);
                 if (tmp3 != null && !object.ReferenceEquals(tmp3, fieldValue3))
                 {
-                    ____result.stateMissed = tmp3;
+                    obj.stateMissed = tmp3;
                 }
                 break;
                 case 4:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                global::ProtoModels.Snooker.PlayerBreak fieldValue4 = ____result.breakMissed;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                global::ProtoModels.Snooker.PlayerBreak fieldValue4 = obj.breakMissed;
                 SubItemToken token4 = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.PlayerBreak tmp4 = Read(fieldValue4, source);
                 ProtoReader.EndSubItem(token4, source);
                 if (tmp4 != null && !object.ReferenceEquals(tmp4, fieldValue4))
                 {
-                    ____result.breakMissed = tmp4;
+                    obj.breakMissed = tmp4;
                 }
                 break;
                 case 5:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                ____result.playerThatHitServerId = source.ReadInt32();
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                obj.playerThatHitServerId = source.ReadInt32();
                 break;
                 case 6:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                ____result.additionalTime = source.ReadSingle();
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                obj.additionalTime = source.ReadSingle();
                 break;
                 case 7:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                ____result.spentTime = source.ReadSingle();
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                obj.spentTime = source.ReadSingle();
                 break;
                 case 8:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                ____result.isReplayingMiss = source.ReadBoolean();
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                obj.isReplayingMiss = source.ReadBoolean();
                 break;
                 case 9:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                ____result.isMoving = source.ReadBoolean();
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                obj.isMoving = source.ReadBoolean();
                 break;
                 case 10:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                ____result.inGame = source.ReadBoolean();
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                obj.inGame = source.ReadBoolean();
                 break;
                 case 11:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                ____result.isTimeout = source.ReadBoolean();
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                obj.isTimeout = source.ReadBoolean();
                 break;
                 case 12:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                ____result.isFreeBall = source.ReadBoolean();
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                obj.isFreeBall = source.ReadBoolean();
                 break;
                 case 13:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                ____result.isSnookered = source.ReadBoolean();
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                obj.isSnookered = source.ReadBoolean();
                 break;
                 case 14:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                global::ProtoModels.Snooker.StartTurnParams fieldValue14 = ____result.startTurnParams;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                global::ProtoModels.Snooker.StartTurnParams fieldValue14 = obj.startTurnParams;
                 SubItemToken token14 = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.StartTurnParams tmp14 = Read(fieldValue14, source);
                 ProtoReader.EndSubItem(token14, source);
                 if (tmp14 != null && !object.ReferenceEquals(tmp14, fieldValue14))
                 {
-                    ____result.startTurnParams = tmp14;
+                    obj.startTurnParams = tmp14;
                 }
                 break;
                 case 15:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                ____result.turnNumber = source.ReadInt32();
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                obj.turnNumber = source.ReadInt32();
                 break;
                 case 16:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
                 string text = source.ReadString();
-                if(text != null) ____result.id = text;
+                if(text != null) obj.id = text;
                 break;
                 case 17:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                global::ProtoModels.Snooker.HitBallParams fieldValue17 = ____result.hitBallParams;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                global::ProtoModels.Snooker.HitBallParams fieldValue17 = obj.hitBallParams;
                 SubItemToken token17 = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.HitBallParams tmp17 = Read(fieldValue17, source);
                 ProtoReader.EndSubItem(token17, source);
                 if (tmp17 != null && !object.ReferenceEquals(tmp17, fieldValue17))
                 {
-                    ____result.hitBallParams = tmp17;
+                    obj.hitBallParams = tmp17;
                 }
                 break;
                 case 18:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                global::ProtoModels.Snooker.GameStateCommands fieldValue18 = ____result.commands;
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                global::ProtoModels.Snooker.GameStateCommands fieldValue18 = obj.commands;
                 SubItemToken token18 = ProtoReader.StartSubItem(source);
                 global::ProtoModels.Snooker.GameStateCommands tmp18 = Read(fieldValue18, source);
                 ProtoReader.EndSubItem(token18, source);
                 if (tmp18 != null && !object.ReferenceEquals(tmp18, fieldValue18))
                 {
-                    ____result.commands = tmp18;
+                    obj.commands = tmp18;
                 }
                 break;
                 case 19:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                ____result.playerThatWonServerId = source.ReadInt32();
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                obj.playerThatWonServerId = source.ReadInt32();
                 break;
                 case 20:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-                ____result.continueFromPointOption = source.ReadInt32();
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+                obj.continueFromPointOption = source.ReadInt32();
                 break;
                 default:
-                if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
+                if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
                 source.SkipField();
                 break;
             }
         }
-        if(____result == null) ProtoReader.NoteObject(____result = new global::ProtoModels.Snooker.HitInfo(), source);
-        return ____result;
+        if(obj == null) ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.HitInfo(), source);
+        return obj;
     }
 }
