@@ -4,17 +4,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
     private static void Write(global::ProtoModels.FriendsProfiles.FriendProfileData.Picture obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (global::ProtoModels.FriendsProfiles.FriendProfileData.Picture))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.FriendsProfiles.FriendProfileData.Picture), ((object) obj).GetType());
+        if (obj.GetType() != typeof (global::ProtoModels.FriendsProfiles.FriendProfileData.Picture))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.FriendsProfiles.FriendProfileData.Picture), obj.GetType());
         global::ProtoModels.FriendsProfiles.FriendProfileData.Picture.Data data = obj.data;
         if (data != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) data, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(data, writer);
             ProtoSerializer.Write(data, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -53,7 +53,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     // Picture and Data keep unrecognised fields as extension data, and Write(Data)
                     // appends them again. A round trip therefore keeps fields this code does not
                     // know.
-                    reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         // A message with no fields at all still yields an empty object, never null.
@@ -66,8 +66,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. An instance of a subclass throws here instead of being
         // written as its base type.
-        if (((object) obj).GetType() != typeof (global::ProtoModels.FriendsProfiles.FriendProfileData.Picture.Data))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.FriendsProfiles.FriendProfileData.Picture.Data), ((object) obj).GetType());
+        if (obj.GetType() != typeof (global::ProtoModels.FriendsProfiles.FriendProfileData.Picture.Data))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.FriendsProfiles.FriendProfileData.Picture.Data), obj.GetType());
         // is_silhouette is written even when false, unlike the zero-skipping fields elsewhere, so
         // every Data carries field 1. For false that is the header byte (1 << 3) | 0 = 0x08
         // followed by 0x00.
@@ -81,7 +81,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(url, writer);
         }
         // Extension data is written after all known fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::ProtoModels.FriendsProfiles.FriendProfileData.Picture.Data Read(global::ProtoModels.FriendsProfiles.FriendProfileData.Picture.Data obj, ProtoBuf.ProtoReader reader)
@@ -112,7 +112,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.FriendsProfiles.FriendProfileData.Picture.Data(), reader);
-                    reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         if (obj == null)
@@ -122,8 +122,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.GameplayAchievementDAO obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (global::ProtoModels.GameplayAchievementDAO))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.GameplayAchievementDAO), ((object) obj).GetType());
+        if (obj.GetType() != typeof (global::ProtoModels.GameplayAchievementDAO))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.GameplayAchievementDAO), obj.GetType());
         int scoreAchieved = obj.scoreAchieved;
         // Zero is the protobuf default and is not written. On read, an absent field leaves
         // whatever the target object already holds, so merging into a non-empty object keeps its
@@ -218,7 +218,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     // list is assigned back only when this call had to create it, which the
                     // reference comparison detects. Merging a second message into the same object
                     // therefore concatenates items rather than replacing them.
-                    List<string> newItems = (object) items2 == (object) items1 ? (List<string>) null : items1;
+                    List<string> newItems = items2 == items1 ? null : items1;
                     if (newItems != null)
                     {
                         obj.items = newItems;
@@ -240,8 +240,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.GameplayAchievementsDAO obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (global::ProtoModels.GameplayAchievementsDAO))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.GameplayAchievementsDAO), ((object) obj).GetType());
+        if (obj.GetType() != typeof (global::ProtoModels.GameplayAchievementsDAO))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.GameplayAchievementsDAO), obj.GetType());
         List<global::ProtoModels.GameplayAchievementDAO> achievements = obj.achievements;
         if (achievements == null)
             return;
@@ -251,7 +251,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // 0x0A, and StartSubItem/EndSubItem frame the nested write so that its length prefix
             // covers exactly that content.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) achievement, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(achievement, writer);
             ProtoSerializer.Write(achievement, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -288,7 +288,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     while (reader.TryReadFieldHeader(fieldNumber));
                     // The same reference test as in the string list: an existing list was filled
                     // in place and needs no assignment.
-                    List<global::ProtoModels.GameplayAchievementDAO> newAchievements = (object) achievements2 == (object) achievements1 ? (List<global::ProtoModels.GameplayAchievementDAO>) null : achievements1;
+                    List<global::ProtoModels.GameplayAchievementDAO> newAchievements = achievements2 == achievements1 ? null : achievements1;
                     if (newAchievements != null)
                     {
                         obj.achievements = newAchievements;
@@ -312,8 +312,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::ProtoModels.GameScoreDAO obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (global::ProtoModels.GameScoreDAO))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.GameScoreDAO), ((object) obj).GetType());
+        if (obj.GetType() != typeof (global::ProtoModels.GameScoreDAO))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.GameScoreDAO), obj.GetType());
         int player1Pts = obj.player1Pts;
         if (player1Pts != 0)
         {
@@ -397,7 +397,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) obj);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }
@@ -427,15 +427,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.InAppAdsLogModel obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (global::ProtoModels.InAppAdsLogModel))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.InAppAdsLogModel), ((object) obj).GetType());
+        if (obj.GetType() != typeof (global::ProtoModels.InAppAdsLogModel))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.InAppAdsLogModel), obj.GetType());
         List<global::ProtoModels.AdLogModel> adLog = obj.adLog;
         if (adLog != null)
         {
             foreach (global::ProtoModels.AdLogModel adLogEntry in adLog)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) adLogEntry, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(adLogEntry, writer);
                 ProtoSerializer.Write(adLogEntry, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -485,7 +485,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     while (reader.TryReadFieldHeader(fieldNumber));
                     // A newly created list is assigned. An existing one has already received the
                     // new entries in place.
-                    List<global::ProtoModels.AdLogModel> newAdLog = (object) adLog2 == (object) adLog1 ? (List<global::ProtoModels.AdLogModel>) null : adLog1;
+                    List<global::ProtoModels.AdLogModel> newAdLog = adLog2 == adLog1 ? null : adLog1;
                     if (newAdLog != null)
                     {
                         obj.adLog = newAdLog;
@@ -518,15 +518,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.InAppAdsModel obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (global::ProtoModels.InAppAdsModel))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.InAppAdsModel), ((object) obj).GetType());
+        if (obj.GetType() != typeof (global::ProtoModels.InAppAdsModel))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.InAppAdsModel), obj.GetType());
         List<global::ProtoModels.AdConfigModel> adConfig = obj.adConfig;
         if (adConfig != null)
         {
             foreach (global::ProtoModels.AdConfigModel adConfigEntry in adConfig)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) adConfigEntry, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(adConfigEntry, writer);
                 ProtoSerializer.Write(adConfigEntry, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -566,7 +566,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             // The header byte for field 6 length-delimited is (6 << 3) | 2 = 0x32.
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) messageConfigEntry, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(messageConfigEntry, writer);
             ProtoSerializer.Write(messageConfigEntry, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -602,7 +602,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     while (reader.TryReadFieldHeader(fieldNumber1));
                     // An existing adConfig list receives entries in place. Only a list created
                     // here is assigned.
-                    List<global::ProtoModels.AdConfigModel> newAdConfig = (object) adConfig2 == (object) adConfig1 ? (List<global::ProtoModels.AdConfigModel>) null : adConfig1;
+                    List<global::ProtoModels.AdConfigModel> newAdConfig = adConfig2 == adConfig1 ? null : adConfig1;
                     if (newAdConfig != null)
                     {
                         obj.adConfig = newAdConfig;
@@ -662,7 +662,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     while (reader.TryReadFieldHeader(fieldNumber2));
                     // An existing adMessageConfig list receives entries in place. Only a list
                     // created here is assigned.
-                    List<global::ProtoModels.MessageAdConfigModel> newAdMessageConfig = (object) adMessageConfig2 == (object) adMessageConfig1 ? (List<global::ProtoModels.MessageAdConfigModel>) null : adMessageConfig1;
+                    List<global::ProtoModels.MessageAdConfigModel> newAdMessageConfig = adMessageConfig2 == adMessageConfig1 ? null : adMessageConfig1;
                     if (newAdMessageConfig != null)
                     {
                         obj.adMessageConfig = newAdMessageConfig;
@@ -682,8 +682,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.InAppPurchaseDAO obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (global::ProtoModels.InAppPurchaseDAO))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.InAppPurchaseDAO), ((object) obj).GetType());
+        if (obj.GetType() != typeof (global::ProtoModels.InAppPurchaseDAO))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.InAppPurchaseDAO), obj.GetType());
         int coins = obj.coins;
         if (coins != 0)
         {

@@ -16,7 +16,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel, source);
+                        ProtoReader.NoteObject(playerModel, source);
                         value = playerModel;
                     }
                     flag = source.ReadBoolean();
@@ -26,7 +26,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel2 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel2, source);
+                        ProtoReader.NoteObject(playerModel2, source);
                         value = playerModel2;
                     }
                     flag = source.ReadBoolean();
@@ -36,7 +36,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel3 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel3, source);
+                        ProtoReader.NoteObject(playerModel3, source);
                         value = playerModel3;
                     }
                     {
@@ -48,7 +48,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel4 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel4, source);
+                        ProtoReader.NoteObject(playerModel4, source);
                         value = playerModel4;
                     }
                     flag = source.ReadBoolean();
@@ -58,7 +58,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel5 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel5, source);
+                        ProtoReader.NoteObject(playerModel5, source);
                         value = playerModel5;
                     }
                     {
@@ -70,7 +70,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel6 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel6, source);
+                        ProtoReader.NoteObject(playerModel6, source);
                         value = playerModel6;
                     }
                     {
@@ -82,7 +82,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel7 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel7, source);
+                        ProtoReader.NoteObject(playerModel7, source);
                         value = playerModel7;
                     }
                     {
@@ -94,7 +94,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel8 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel8, source);
+                        ProtoReader.NoteObject(playerModel8, source);
                         value = playerModel8;
                     }
                     flag = source.ReadBoolean();
@@ -104,7 +104,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel9 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel9, source);
+                        ProtoReader.NoteObject(playerModel9, source);
                         value = playerModel9;
                     }
                     {
@@ -116,7 +116,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel10 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel10, source);
+                        ProtoReader.NoteObject(playerModel10, source);
                         value = playerModel10;
                     }
                     flag = source.ReadBoolean();
@@ -126,7 +126,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel11 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel11, source);
+                        ProtoReader.NoteObject(playerModel11, source);
                         value = playerModel11;
                     }
                     {
@@ -138,7 +138,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel12 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel12, source);
+                        ProtoReader.NoteObject(playerModel12, source);
                         value = playerModel12;
                     }
                     {
@@ -150,7 +150,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel13 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel13, source);
+                        ProtoReader.NoteObject(playerModel13, source);
                         value = playerModel13;
                     }
                     {
@@ -162,7 +162,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel14 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel14, source);
+                        ProtoReader.NoteObject(playerModel14, source);
                         value = playerModel14;
                     }
                     {
@@ -174,7 +174,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel15 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel15, source);
+                        ProtoReader.NoteObject(playerModel15, source);
                         value = playerModel15;
                     }
                     {
@@ -186,7 +186,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel16 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel16, source);
+                        ProtoReader.NoteObject(playerModel16, source);
                         value = playerModel16;
                     }
                     flag = source.ReadBoolean();
@@ -196,7 +196,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel17 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel17, source);
+                        ProtoReader.NoteObject(playerModel17, source);
                         value = playerModel17;
                     }
                     flag = source.ReadBoolean();
@@ -206,7 +206,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel18 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel18, source);
+                        ProtoReader.NoteObject(playerModel18, source);
                         value = playerModel18;
                     }
                     flag = source.ReadBoolean();
@@ -216,7 +216,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel19 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel19, source);
+                        ProtoReader.NoteObject(playerModel19, source);
                         value = playerModel19;
                     }
                     {
@@ -228,7 +228,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel20 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel20, source);
+                        ProtoReader.NoteObject(playerModel20, source);
                         value = playerModel20;
                     }
                     {
@@ -240,7 +240,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel21 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel21, source);
+                        ProtoReader.NoteObject(playerModel21, source);
                         value = playerModel21;
                     }
                     {
@@ -252,7 +252,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel22 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel22, source);
+                        ProtoReader.NoteObject(playerModel22, source);
                         value = playerModel22;
                     }
                     {
@@ -264,7 +264,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel23 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel23, source);
+                        ProtoReader.NoteObject(playerModel23, source);
                         value = playerModel23;
                     }
                     {
@@ -276,7 +276,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel24 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel24, source);
+                        ProtoReader.NoteObject(playerModel24, source);
                         value = playerModel24;
                     }
                     {
@@ -288,7 +288,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel25 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel25, source);
+                        ProtoReader.NoteObject(playerModel25, source);
                         value = playerModel25;
                     }
                     {
@@ -300,7 +300,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel26 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel26, source);
+                        ProtoReader.NoteObject(playerModel26, source);
                         value = playerModel26;
                     }
                     {
@@ -312,7 +312,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel27 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel27, source);
+                        ProtoReader.NoteObject(playerModel27, source);
                         value = playerModel27;
                     }
                     {
@@ -324,7 +324,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel28 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel28, source);
+                        ProtoReader.NoteObject(playerModel28, source);
                         value = playerModel28;
                     }
                     {
@@ -337,7 +337,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel29 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel29, source);
+                            ProtoReader.NoteObject(playerModel29, source);
                             value = playerModel29;
                         }
                         System.Collections.Generic.List<ProtoModels.SkillLevel> skills = value.skills;
@@ -367,7 +367,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel30 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel30, source);
+                        ProtoReader.NoteObject(playerModel30, source);
                         value = playerModel30;
                     }
                     {
@@ -380,7 +380,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel31 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel31, source);
+                            ProtoReader.NoteObject(playerModel31, source);
                             value = playerModel31;
                         }
                         System.Collections.Generic.List<ProtoModels.ActiveTraining> trainings = value.trainings;
@@ -410,7 +410,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel32 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel32, source);
+                        ProtoReader.NoteObject(playerModel32, source);
                         value = playerModel32;
                     }
                     {
@@ -425,7 +425,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel33 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel33, source);
+                        ProtoReader.NoteObject(playerModel33, source);
                         value = playerModel33;
                     }
                     {
@@ -438,7 +438,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel34 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel34, source);
+                            ProtoReader.NoteObject(playerModel34, source);
                             value = playerModel34;
                         }
                         System.Collections.Generic.List<ProtoModels.ActiveTraining> trainingsCooldown = value.trainingsCooldown;
@@ -469,7 +469,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel35 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel35, source);
+                            ProtoReader.NoteObject(playerModel35, source);
                             value = playerModel35;
                         }
                         System.Collections.Generic.List<ProtoModels.ActiveTraining> trainingsToDisplay = value.trainingsToDisplay;
@@ -500,7 +500,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel36 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel36, source);
+                            ProtoReader.NoteObject(playerModel36, source);
                             value = playerModel36;
                         }
                         System.Collections.Generic.List<ProtoModels.CharacterLookProperty> look = value.look;
@@ -530,7 +530,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel37 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel37, source);
+                        ProtoReader.NoteObject(playerModel37, source);
                         value = playerModel37;
                     }
                     flag = source.ReadBoolean();
@@ -540,7 +540,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel38 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel38, source);
+                        ProtoReader.NoteObject(playerModel38, source);
                         value = playerModel38;
                     }
                     {
@@ -552,7 +552,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel39 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel39, source);
+                        ProtoReader.NoteObject(playerModel39, source);
                         value = playerModel39;
                     }
                     {
@@ -564,7 +564,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel40 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel40, source);
+                        ProtoReader.NoteObject(playerModel40, source);
                         value = playerModel40;
                     }
                     {
@@ -576,7 +576,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel41 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel41, source);
+                        ProtoReader.NoteObject(playerModel41, source);
                         value = playerModel41;
                     }
                     flag = source.ReadBoolean();
@@ -586,7 +586,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel42 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel42, source);
+                        ProtoReader.NoteObject(playerModel42, source);
                         value = playerModel42;
                     }
                     {
@@ -599,7 +599,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel43 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel43, source);
+                            ProtoReader.NoteObject(playerModel43, source);
                             value = playerModel43;
                         }
                         System.Collections.Generic.List<ProtoModels.InAppPurchaseDAO> purchases = value.purchases;
@@ -629,7 +629,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel44 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel44, source);
+                        ProtoReader.NoteObject(playerModel44, source);
                         value = playerModel44;
                     }
                     flag = source.ReadBoolean();
@@ -639,7 +639,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel45 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel45, source);
+                        ProtoReader.NoteObject(playerModel45, source);
                         value = playerModel45;
                     }
                     {
@@ -651,7 +651,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel46 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel46, source);
+                        ProtoReader.NoteObject(playerModel46, source);
                         value = playerModel46;
                     }
                     {
@@ -663,7 +663,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel47 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel47, source);
+                        ProtoReader.NoteObject(playerModel47, source);
                         value = playerModel47;
                     }
                     {
@@ -675,7 +675,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel48 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel48, source);
+                        ProtoReader.NoteObject(playerModel48, source);
                         value = playerModel48;
                     }
                     {
@@ -687,7 +687,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel49 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel49, source);
+                        ProtoReader.NoteObject(playerModel49, source);
                         value = playerModel49;
                     }
                     {
@@ -699,7 +699,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel50 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel50, source);
+                        ProtoReader.NoteObject(playerModel50, source);
                         value = playerModel50;
                     }
                     {
@@ -712,7 +712,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel51 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel51, source);
+                            ProtoReader.NoteObject(playerModel51, source);
                             value = playerModel51;
                         }
                         System.Collections.Generic.List<string> multiplayerMessages = value.multiplayerMessages;
@@ -738,7 +738,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel52 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel52, source);
+                        ProtoReader.NoteObject(playerModel52, source);
                         value = playerModel52;
                     }
                     {
@@ -750,7 +750,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel53 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel53, source);
+                        ProtoReader.NoteObject(playerModel53, source);
                         value = playerModel53;
                     }
                     {
@@ -762,7 +762,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel54 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel54, source);
+                        ProtoReader.NoteObject(playerModel54, source);
                         value = playerModel54;
                     }
                     {
@@ -774,7 +774,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel55 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel55, source);
+                        ProtoReader.NoteObject(playerModel55, source);
                         value = playerModel55;
                     }
                     {
@@ -786,7 +786,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel56 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel56, source);
+                        ProtoReader.NoteObject(playerModel56, source);
                         value = playerModel56;
                     }
                     {
@@ -798,7 +798,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel57 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel57, source);
+                        ProtoReader.NoteObject(playerModel57, source);
                         value = playerModel57;
                     }
                     {
@@ -810,7 +810,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel58 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel58, source);
+                        ProtoReader.NoteObject(playerModel58, source);
                         value = playerModel58;
                     }
                     {
@@ -825,7 +825,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel59 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel59, source);
+                        ProtoReader.NoteObject(playerModel59, source);
                         value = playerModel59;
                     }
                     {
@@ -837,7 +837,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel60 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel60, source);
+                        ProtoReader.NoteObject(playerModel60, source);
                         value = playerModel60;
                     }
                     {
@@ -849,7 +849,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel61 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel61, source);
+                        ProtoReader.NoteObject(playerModel61, source);
                         value = playerModel61;
                     }
                     {
@@ -861,7 +861,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel62 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel62, source);
+                        ProtoReader.NoteObject(playerModel62, source);
                         value = playerModel62;
                     }
                     {
@@ -873,7 +873,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel63 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel63, source);
+                        ProtoReader.NoteObject(playerModel63, source);
                         value = playerModel63;
                     }
                     {
@@ -885,7 +885,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel64 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel64, source);
+                        ProtoReader.NoteObject(playerModel64, source);
                         value = playerModel64;
                     }
                     {
@@ -897,7 +897,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel65 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel65, source);
+                        ProtoReader.NoteObject(playerModel65, source);
                         value = playerModel65;
                     }
                     {
@@ -909,7 +909,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel66 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel66, source);
+                        ProtoReader.NoteObject(playerModel66, source);
                         value = playerModel66;
                     }
                     {
@@ -921,7 +921,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel67 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel67, source);
+                        ProtoReader.NoteObject(playerModel67, source);
                         value = playerModel67;
                     }
                     flag = source.ReadBoolean();
@@ -932,7 +932,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel68 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel68, source);
+                            ProtoReader.NoteObject(playerModel68, source);
                             value = playerModel68;
                         }
                         System.Collections.Generic.List<ProtoModels.SkillLevel> attributes = value.attributes;
@@ -962,7 +962,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel69 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel69, source);
+                        ProtoReader.NoteObject(playerModel69, source);
                         value = playerModel69;
                     }
                     {
@@ -975,7 +975,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel70 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel70, source);
+                            ProtoReader.NoteObject(playerModel70, source);
                             value = playerModel70;
                         }
                         System.Collections.Generic.List<ProtoModels.Training> activeTraining = value.activeTraining;
@@ -1005,7 +1005,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel71 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel71, source);
+                        ProtoReader.NoteObject(playerModel71, source);
                         value = playerModel71;
                     }
                     {
@@ -1017,7 +1017,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel72 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel72, source);
+                        ProtoReader.NoteObject(playerModel72, source);
                         value = playerModel72;
                     }
                     flag = source.ReadBoolean();
@@ -1027,7 +1027,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel73 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel73, source);
+                        ProtoReader.NoteObject(playerModel73, source);
                         value = playerModel73;
                     }
                     flag = source.ReadBoolean();
@@ -1037,7 +1037,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel74 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel74, source);
+                        ProtoReader.NoteObject(playerModel74, source);
                         value = playerModel74;
                     }
                     {
@@ -1049,7 +1049,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel75 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel75, source);
+                        ProtoReader.NoteObject(playerModel75, source);
                         value = playerModel75;
                     }
                     {
@@ -1061,7 +1061,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel76 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel76, source);
+                        ProtoReader.NoteObject(playerModel76, source);
                         value = playerModel76;
                     }
                     flag = source.ReadBoolean();
@@ -1072,7 +1072,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel77 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel77, source);
+                            ProtoReader.NoteObject(playerModel77, source);
                             value = playerModel77;
                         }
                         System.Collections.Generic.List<ProtoModels.UsedItemProperty> usedItems = value.usedItems;
@@ -1102,7 +1102,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel78 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel78, source);
+                        ProtoReader.NoteObject(playerModel78, source);
                         value = playerModel78;
                     }
                     flag = source.ReadBoolean();
@@ -1112,7 +1112,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel79 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel79, source);
+                        ProtoReader.NoteObject(playerModel79, source);
                         value = playerModel79;
                     }
                     flag = source.ReadBoolean();
@@ -1122,7 +1122,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel80 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel80, source);
+                        ProtoReader.NoteObject(playerModel80, source);
                         value = playerModel80;
                     }
                     {
@@ -1134,7 +1134,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel81 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel81, source);
+                        ProtoReader.NoteObject(playerModel81, source);
                         value = playerModel81;
                     }
                     {
@@ -1146,7 +1146,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel82 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel82, source);
+                        ProtoReader.NoteObject(playerModel82, source);
                         value = playerModel82;
                     }
                     {
@@ -1159,7 +1159,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel83 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel83, source);
+                            ProtoReader.NoteObject(playerModel83, source);
                             value = playerModel83;
                         }
                         int num55 = source.ReadInt32();
@@ -1182,7 +1182,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel84 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel84, source);
+                        ProtoReader.NoteObject(playerModel84, source);
                         value = playerModel84;
                     }
                     {
@@ -1194,7 +1194,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel85 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel85, source);
+                        ProtoReader.NoteObject(playerModel85, source);
                         value = playerModel85;
                     }
                     {
@@ -1206,7 +1206,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel86 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel86, source);
+                        ProtoReader.NoteObject(playerModel86, source);
                         value = playerModel86;
                     }
                     flag = source.ReadBoolean();
@@ -1216,7 +1216,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel87 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel87, source);
+                        ProtoReader.NoteObject(playerModel87, source);
                         value = playerModel87;
                     }
                     {
@@ -1228,7 +1228,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel88 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel88, source);
+                        ProtoReader.NoteObject(playerModel88, source);
                         value = playerModel88;
                     }
                     flag = source.ReadBoolean();
@@ -1239,7 +1239,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel89 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel89, source);
+                            ProtoReader.NoteObject(playerModel89, source);
                             value = playerModel89;
                         }
                         ProtoModels.ExperimentsData experimentsData = value.experiments;
@@ -1257,7 +1257,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel90 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel90, source);
+                        ProtoReader.NoteObject(playerModel90, source);
                         value = playerModel90;
                     }
                     flag = source.ReadBoolean();
@@ -1268,7 +1268,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel91 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel91, source);
+                            ProtoReader.NoteObject(playerModel91, source);
                             value = playerModel91;
                         }
                         ProtoModels.PlayerCards playerCards = value.playerCards;
@@ -1286,7 +1286,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel92 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel92, source);
+                        ProtoReader.NoteObject(playerModel92, source);
                         value = playerModel92;
                     }
                     {
@@ -1298,7 +1298,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel93 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel93, source);
+                        ProtoReader.NoteObject(playerModel93, source);
                         value = playerModel93;
                     }
                     {
@@ -1310,7 +1310,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel94 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel94, source);
+                        ProtoReader.NoteObject(playerModel94, source);
                         value = playerModel94;
                     }
                     {
@@ -1323,7 +1323,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel95 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel95, source);
+                            ProtoReader.NoteObject(playerModel95, source);
                             value = playerModel95;
                         }
                         ProtoModels.AchivementsDAO achievements = value.achievements;
@@ -1341,7 +1341,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel96 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel96, source);
+                        ProtoReader.NoteObject(playerModel96, source);
                         value = playerModel96;
                     }
                     {
@@ -1354,7 +1354,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel97 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel97, source);
+                            ProtoReader.NoteObject(playerModel97, source);
                             value = playerModel97;
                         }
                         double num63 = source.ReadDouble();
@@ -1365,7 +1365,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel98 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel98, source);
+                        ProtoReader.NoteObject(playerModel98, source);
                         value = playerModel98;
                     }
                     {
@@ -1377,7 +1377,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel99 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel99, source);
+                        ProtoReader.NoteObject(playerModel99, source);
                         value = playerModel99;
                     }
                     flag = source.ReadBoolean();
@@ -1387,7 +1387,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel100 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel100, source);
+                        ProtoReader.NoteObject(playerModel100, source);
                         value = playerModel100;
                     }
                     {
@@ -1399,7 +1399,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel101 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel101, source);
+                        ProtoReader.NoteObject(playerModel101, source);
                         value = playerModel101;
                     }
                     flag = source.ReadBoolean();
@@ -1410,7 +1410,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel102 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel102, source);
+                            ProtoReader.NoteObject(playerModel102, source);
                             value = playerModel102;
                         }
                         ProtoModels.LootCratesModel lootCratesModel = value.lootCratesModel;
@@ -1429,7 +1429,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel103 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel103, source);
+                            ProtoReader.NoteObject(playerModel103, source);
                             value = playerModel103;
                         }
                         ProtoModels.CollectableItemsModel collectableItems = value.collectableItems;
@@ -1447,7 +1447,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel104 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel104, source);
+                        ProtoReader.NoteObject(playerModel104, source);
                         value = playerModel104;
                     }
                     {
@@ -1460,7 +1460,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel105 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel105, source);
+                            ProtoReader.NoteObject(playerModel105, source);
                             value = playerModel105;
                         }
                         ProtoModels.SecureLong secCoins = value.secCoins;
@@ -1479,7 +1479,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel106 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel106, source);
+                            ProtoReader.NoteObject(playerModel106, source);
                             value = playerModel106;
                         }
                         ProtoModels.SecureLong secGiraffeDollars = value.secGiraffeDollars;
@@ -1498,7 +1498,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel107 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel107, source);
+                            ProtoReader.NoteObject(playerModel107, source);
                             value = playerModel107;
                         }
                         ProtoModels.SecureLong secDiamonds = value.secDiamonds;
@@ -1517,7 +1517,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel108 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel108, source);
+                            ProtoReader.NoteObject(playerModel108, source);
                             value = playerModel108;
                         }
                         ProtoModels.SecureLong secLives = value.secLives;
@@ -1536,7 +1536,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel109 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel109, source);
+                            ProtoReader.NoteObject(playerModel109, source);
                             value = playerModel109;
                         }
                         ProtoModels.MultiplayerRoomsData multiplayerRoomsData = value.multiplayerRoomsData;
@@ -1555,7 +1555,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel110 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel110, source);
+                            ProtoReader.NoteObject(playerModel110, source);
                             value = playerModel110;
                         }
                         ProtoModels.PlayerModel.PlayerProfileData profileData = value.profileData;
@@ -1574,7 +1574,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel111 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel111, source);
+                            ProtoReader.NoteObject(playerModel111, source);
                             value = playerModel111;
                         }
                         System.Collections.Generic.List<string> selectedCues = value.selectedCues;
@@ -1600,7 +1600,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel112 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel112, source);
+                        ProtoReader.NoteObject(playerModel112, source);
                         value = playerModel112;
                     }
                     {
@@ -1615,7 +1615,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel113 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel113, source);
+                        ProtoReader.NoteObject(playerModel113, source);
                         value = playerModel113;
                     }
                     {
@@ -1634,7 +1634,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel114 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel114, source);
+                        ProtoReader.NoteObject(playerModel114, source);
                         value = playerModel114;
                     }
                     flag = source.ReadBoolean();
@@ -1644,7 +1644,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel115 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel115, source);
+                        ProtoReader.NoteObject(playerModel115, source);
                         value = playerModel115;
                     }
                     flag = source.ReadBoolean();
@@ -1654,7 +1654,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel116 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel116, source);
+                        ProtoReader.NoteObject(playerModel116, source);
                         value = playerModel116;
                     }
                     {
@@ -1666,7 +1666,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel117 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel117, source);
+                        ProtoReader.NoteObject(playerModel117, source);
                         value = playerModel117;
                     }
                     {
@@ -1681,7 +1681,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel118 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel118, source);
+                        ProtoReader.NoteObject(playerModel118, source);
                         value = playerModel118;
                     }
                     {
@@ -1696,7 +1696,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel119 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel119, source);
+                        ProtoReader.NoteObject(playerModel119, source);
                         value = playerModel119;
                     }
                     {
@@ -1715,7 +1715,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel120 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel120, source);
+                        ProtoReader.NoteObject(playerModel120, source);
                         value = playerModel120;
                     }
                     {
@@ -1735,7 +1735,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (value == null)
                         {
                             ProtoModels.PlayerModel playerModel121 = new ProtoModels.PlayerModel();
-                            ProtoReader.NoteObject((object)playerModel121, source);
+                            ProtoReader.NoteObject(playerModel121, source);
                             value = playerModel121;
                         }
                         System.Collections.Generic.List<ProtoModels.PlayerModel.UsageData> usageDataList = value.usageDataList;
@@ -1765,7 +1765,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel122 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel122, source);
+                        ProtoReader.NoteObject(playerModel122, source);
                         value = playerModel122;
                     }
                     flag = source.ReadBoolean();
@@ -1775,7 +1775,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel123 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel123, source);
+                        ProtoReader.NoteObject(playerModel123, source);
                         value = playerModel123;
                     }
                     {
@@ -1794,7 +1794,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel124 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel124, source);
+                        ProtoReader.NoteObject(playerModel124, source);
                         value = playerModel124;
                     }
                     {
@@ -1813,7 +1813,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel125 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel125, source);
+                        ProtoReader.NoteObject(playerModel125, source);
                         value = playerModel125;
                     }
                     flag = source.ReadBoolean();
@@ -1823,7 +1823,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel126 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel126, source);
+                        ProtoReader.NoteObject(playerModel126, source);
                         value = playerModel126;
                     }
                     {
@@ -1842,7 +1842,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel127 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel127, source);
+                        ProtoReader.NoteObject(playerModel127, source);
                         value = playerModel127;
                     }
                     {
@@ -1854,7 +1854,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel128 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel128, source);
+                        ProtoReader.NoteObject(playerModel128, source);
                         value = playerModel128;
                     }
                     {
@@ -1866,7 +1866,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (value == null)
                     {
                         ProtoModels.PlayerModel playerModel129 = new ProtoModels.PlayerModel();
-                        ProtoReader.NoteObject((object)playerModel129, source);
+                        ProtoReader.NoteObject(playerModel129, source);
                         value = playerModel129;
                     }
                     source.SkipField();
@@ -1876,7 +1876,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if (value == null)
         {
             ProtoModels.PlayerModel playerModel130 = new ProtoModels.PlayerModel();
-            ProtoReader.NoteObject((object)playerModel130, source);
+            ProtoReader.NoteObject(playerModel130, source);
             value = playerModel130;
         }
         return value;

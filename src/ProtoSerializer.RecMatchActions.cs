@@ -13,7 +13,7 @@ using ProtoBuf.Meta;
       if (obj.GetType() != typeof (global::ProtoModels.Snooker.RecMatch.ChangeAimAction))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.RecMatch.ChangeAimAction), obj.GetType());
       float timeOfAction = obj.timeOfAction;
-      if ((double) timeOfAction != 0.0)
+      if (timeOfAction != 0.0)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
         ProtoWriter.WriteSingle(timeOfAction, writer);
@@ -26,12 +26,12 @@ using ProtoBuf.Meta;
       }
       float aimAngle = obj.aimAngle;
       // Here field 201 is a float in place, as the Read below takes it, not a nested vector.
-      if ((double) aimAngle != 0.0)
+      if (aimAngle != 0.0)
       {
         ProtoWriter.WriteFieldHeader(201, WireType.Fixed32, writer);
         ProtoWriter.WriteSingle(aimAngle, writer);
       }
-      ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -55,12 +55,12 @@ using ProtoBuf.Meta;
               // The new object is registered with the reader before its fields are filled. Any
               // reference tracking the reader does then sees the same instance that is being
               // populated.
-              ProtoReader.NoteObject((object) changeAimAction, reader);
+              ProtoReader.NoteObject(changeAimAction, reader);
               obj = changeAimAction;
             }
             // Unknown field numbers are kept as extension data on obj. A later Write appends them
             // again, so fields this code does not know survive a read and write round trip.
-            reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             // This break leaves only the switch, not the while loop, so reading goes on with the
             // next field header.
             break;
@@ -68,7 +68,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeAimAction changeAimAction = new global::ProtoModels.Snooker.RecMatch.ChangeAimAction();
-              ProtoReader.NoteObject((object) changeAimAction, reader);
+              ProtoReader.NoteObject(changeAimAction, reader);
               obj = changeAimAction;
             }
             // If field 1 appears more than once, each value overwrites the last, so the final one
@@ -80,7 +80,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeAimAction changeAimAction = new global::ProtoModels.Snooker.RecMatch.ChangeAimAction();
-              ProtoReader.NoteObject((object) changeAimAction, reader);
+              ProtoReader.NoteObject(changeAimAction, reader);
               obj = changeAimAction;
             }
             bool didNotChange = reader.ReadBoolean();
@@ -93,7 +93,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeAimAction changeAimAction = new global::ProtoModels.Snooker.RecMatch.ChangeAimAction();
-              ProtoReader.NoteObject((object) changeAimAction, reader);
+              ProtoReader.NoteObject(changeAimAction, reader);
               obj = changeAimAction;
             }
             float aimAngle = reader.ReadSingle();
@@ -105,7 +105,7 @@ using ProtoBuf.Meta;
       if (obj == null)
       {
         global::ProtoModels.Snooker.RecMatch.ChangeAimAction changeAimAction = new global::ProtoModels.Snooker.RecMatch.ChangeAimAction();
-        ProtoReader.NoteObject((object) changeAimAction, reader);
+        ProtoReader.NoteObject(changeAimAction, reader);
         obj = changeAimAction;
       }
       return obj;
@@ -125,7 +125,7 @@ using ProtoBuf.Meta;
       // Only a value of exactly 0 is skipped. 0.0f and -0.0f both compare equal to 0.0, so neither
       // is written; NaN is written. A skipped field is not reset on read, so it keeps whatever
       // value the target object already holds.
-      if ((double) timeOfAction != 0.0)
+      if (timeOfAction != 0.0)
       {
         // Worked example: the key is (1 << 3) | 5 = 13, written as the single byte 0x0D. Four
         // little-endian float bytes follow, 5 bytes in all.
@@ -151,7 +151,7 @@ using ProtoBuf.Meta;
         ProtoWriter.WriteFieldHeader(201, WireType.String, writer);
         // StartSubItem and EndSubItem must be paired around the nested Write. Together they
         // produce the length prefix that lets the reader find where the vector ends.
-        SubItemToken token = ProtoWriter.StartSubItem((object) aimAngle, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(aimAngle, writer);
         ProtoSerializer.Write(aimAngle, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
@@ -160,13 +160,13 @@ using ProtoBuf.Meta;
       {
         // Worked example: the key is (202 << 3) | 2 = 1618, written as the varint bytes 0xD2 0x0C.
         ProtoWriter.WriteFieldHeader(202, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) aimPosition, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(aimPosition, writer);
         ProtoSerializer.Write(aimPosition, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       // Extension data is written after the known fields. It holds whatever unknown fields an
       // earlier Read stored on this object.
-      ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -183,16 +183,16 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction cueAimAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction();
-              ProtoReader.NoteObject((object) cueAimAction, reader);
+              ProtoReader.NoteObject(cueAimAction, reader);
               obj = cueAimAction;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
           case 1:
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction cueAimAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction();
-              ProtoReader.NoteObject((object) cueAimAction, reader);
+              ProtoReader.NoteObject(cueAimAction, reader);
               obj = cueAimAction;
             }
             float timeOfAction = reader.ReadSingle();
@@ -202,7 +202,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction cueAimAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction();
-              ProtoReader.NoteObject((object) cueAimAction, reader);
+              ProtoReader.NoteObject(cueAimAction, reader);
               obj = cueAimAction;
             }
             bool didNotChange = reader.ReadBoolean();
@@ -212,7 +212,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction cueAimAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction();
-              ProtoReader.NoteObject((object) cueAimAction, reader);
+              ProtoReader.NoteObject(cueAimAction, reader);
               obj = cueAimAction;
             }
             // The current aimAngle is passed in, so the nested Read merges into it rather than
@@ -237,7 +237,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction cueAimAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction();
-              ProtoReader.NoteObject((object) cueAimAction, reader);
+              ProtoReader.NoteObject(cueAimAction, reader);
               obj = cueAimAction;
             }
             global::ProtoModels.Snooker.InternalVector3 aimPosition = obj.aimPosition;
@@ -257,7 +257,7 @@ using ProtoBuf.Meta;
       if (obj == null)
       {
         global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction cueAimAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction();
-        ProtoReader.NoteObject((object) cueAimAction, reader);
+        ProtoReader.NoteObject(cueAimAction, reader);
         obj = cueAimAction;
       }
       return obj;
@@ -274,7 +274,7 @@ using ProtoBuf.Meta;
       float timeOfAction = obj.timeOfAction;
       // Exactly 0 is omitted, as in every Write here, so a zero time is indistinguishable from an
       // absent one.
-      if ((double) timeOfAction != 0.0)
+      if (timeOfAction != 0.0)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
         ProtoWriter.WriteSingle(timeOfAction, writer);
@@ -289,7 +289,7 @@ using ProtoBuf.Meta;
       if (rotation != null)
       {
         ProtoWriter.WriteFieldHeader(201, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) rotation, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(rotation, writer);
         ProtoSerializer.Write(rotation, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
@@ -297,11 +297,11 @@ using ProtoBuf.Meta;
       if (position != null)
       {
         ProtoWriter.WriteFieldHeader(202, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) position, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(position, writer);
         ProtoSerializer.Write(position, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
-      ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -318,16 +318,16 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction positionAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction();
-              ProtoReader.NoteObject((object) positionAction, reader);
+              ProtoReader.NoteObject(positionAction, reader);
               obj = positionAction;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
           case 1:
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction positionAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction();
-              ProtoReader.NoteObject((object) positionAction, reader);
+              ProtoReader.NoteObject(positionAction, reader);
               obj = positionAction;
             }
             float timeOfAction = reader.ReadSingle();
@@ -337,7 +337,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction positionAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction();
-              ProtoReader.NoteObject((object) positionAction, reader);
+              ProtoReader.NoteObject(positionAction, reader);
               obj = positionAction;
             }
             bool didNotChange = reader.ReadBoolean();
@@ -347,7 +347,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction positionAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction();
-              ProtoReader.NoteObject((object) positionAction, reader);
+              ProtoReader.NoteObject(positionAction, reader);
               obj = positionAction;
             }
             global::ProtoModels.Snooker.InternalVector4 rotation = obj.rotation;
@@ -367,7 +367,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction positionAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction();
-              ProtoReader.NoteObject((object) positionAction, reader);
+              ProtoReader.NoteObject(positionAction, reader);
               obj = positionAction;
             }
             global::ProtoModels.Snooker.InternalVector3 position = obj.position;
@@ -386,7 +386,7 @@ using ProtoBuf.Meta;
       if (obj == null)
       {
         global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction positionAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction();
-        ProtoReader.NoteObject((object) positionAction, reader);
+        ProtoReader.NoteObject(positionAction, reader);
         obj = positionAction;
       }
       return obj;
@@ -401,7 +401,7 @@ using ProtoBuf.Meta;
       if (obj.GetType() != typeof (global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction), obj.GetType());
       float timeOfAction = obj.timeOfAction;
-      if ((double) timeOfAction != 0.0)
+      if (timeOfAction != 0.0)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
         ProtoWriter.WriteSingle(timeOfAction, writer);
@@ -418,7 +418,7 @@ using ProtoBuf.Meta;
       if (worldStart != null)
       {
         ProtoWriter.WriteFieldHeader(201, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) worldStart, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(worldStart, writer);
         ProtoSerializer.Write(worldStart, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
@@ -426,11 +426,11 @@ using ProtoBuf.Meta;
       if (worldEnd != null)
       {
         ProtoWriter.WriteFieldHeader(202, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) worldEnd, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(worldEnd, writer);
         ProtoSerializer.Write(worldEnd, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
-      ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -447,16 +447,16 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction cueDirectionAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction();
-              ProtoReader.NoteObject((object) cueDirectionAction, reader);
+              ProtoReader.NoteObject(cueDirectionAction, reader);
               obj = cueDirectionAction;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
           case 1:
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction cueDirectionAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction();
-              ProtoReader.NoteObject((object) cueDirectionAction, reader);
+              ProtoReader.NoteObject(cueDirectionAction, reader);
               obj = cueDirectionAction;
             }
             float timeOfAction = reader.ReadSingle();
@@ -466,7 +466,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction cueDirectionAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction();
-              ProtoReader.NoteObject((object) cueDirectionAction, reader);
+              ProtoReader.NoteObject(cueDirectionAction, reader);
               obj = cueDirectionAction;
             }
             bool didNotChange = reader.ReadBoolean();
@@ -476,7 +476,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction cueDirectionAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction();
-              ProtoReader.NoteObject((object) cueDirectionAction, reader);
+              ProtoReader.NoteObject(cueDirectionAction, reader);
               obj = cueDirectionAction;
             }
             global::ProtoModels.Snooker.InternalVector3 worldStart = obj.worldStart;
@@ -496,7 +496,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction cueDirectionAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction();
-              ProtoReader.NoteObject((object) cueDirectionAction, reader);
+              ProtoReader.NoteObject(cueDirectionAction, reader);
               obj = cueDirectionAction;
             }
             global::ProtoModels.Snooker.InternalVector3 worldEnd = obj.worldEnd;
@@ -514,7 +514,7 @@ using ProtoBuf.Meta;
       if (obj == null)
       {
         global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction cueDirectionAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction();
-        ProtoReader.NoteObject((object) cueDirectionAction, reader);
+        ProtoReader.NoteObject(cueDirectionAction, reader);
         obj = cueDirectionAction;
       }
       return obj;
@@ -529,7 +529,7 @@ using ProtoBuf.Meta;
       if (obj.GetType() != typeof (global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction), obj.GetType());
       float timeOfAction = obj.timeOfAction;
-      if ((double) timeOfAction != 0.0)
+      if (timeOfAction != 0.0)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
         ProtoWriter.WriteSingle(timeOfAction, writer);
@@ -544,11 +544,11 @@ using ProtoBuf.Meta;
       if (position != null)
       {
         ProtoWriter.WriteFieldHeader(201, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) position, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(position, writer);
         ProtoSerializer.Write(position, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
-      ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -565,16 +565,16 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction changeCueHitAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction();
-              ProtoReader.NoteObject((object) changeCueHitAction, reader);
+              ProtoReader.NoteObject(changeCueHitAction, reader);
               obj = changeCueHitAction;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
           case 1:
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction changeCueHitAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction();
-              ProtoReader.NoteObject((object) changeCueHitAction, reader);
+              ProtoReader.NoteObject(changeCueHitAction, reader);
               obj = changeCueHitAction;
             }
             float timeOfAction = reader.ReadSingle();
@@ -584,7 +584,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction changeCueHitAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction();
-              ProtoReader.NoteObject((object) changeCueHitAction, reader);
+              ProtoReader.NoteObject(changeCueHitAction, reader);
               obj = changeCueHitAction;
             }
             bool didNotChange = reader.ReadBoolean();
@@ -594,7 +594,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction changeCueHitAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction();
-              ProtoReader.NoteObject((object) changeCueHitAction, reader);
+              ProtoReader.NoteObject(changeCueHitAction, reader);
               obj = changeCueHitAction;
             }
             global::ProtoModels.Snooker.InternalVector3 position = obj.position;
@@ -613,7 +613,7 @@ using ProtoBuf.Meta;
       if (obj == null)
       {
         global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction changeCueHitAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction();
-        ProtoReader.NoteObject((object) changeCueHitAction, reader);
+        ProtoReader.NoteObject(changeCueHitAction, reader);
         obj = changeCueHitAction;
       }
       return obj;
@@ -628,7 +628,7 @@ using ProtoBuf.Meta;
       if (obj.GetType() != typeof (global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction), obj.GetType());
       float timeOfAction = obj.timeOfAction;
-      if ((double) timeOfAction != 0.0)
+      if (timeOfAction != 0.0)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
         ProtoWriter.WriteSingle(timeOfAction, writer);
@@ -643,7 +643,7 @@ using ProtoBuf.Meta;
       if (worldStart != null)
       {
         ProtoWriter.WriteFieldHeader(201, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) worldStart, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(worldStart, writer);
         ProtoSerializer.Write(worldStart, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
@@ -651,11 +651,11 @@ using ProtoBuf.Meta;
       if (worldEnd != null)
       {
         ProtoWriter.WriteFieldHeader(202, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) worldEnd, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(worldEnd, writer);
         ProtoSerializer.Write(worldEnd, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
-      ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -672,16 +672,16 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction cueReboundAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction();
-              ProtoReader.NoteObject((object) cueReboundAction, reader);
+              ProtoReader.NoteObject(cueReboundAction, reader);
               obj = cueReboundAction;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
           case 1:
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction cueReboundAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction();
-              ProtoReader.NoteObject((object) cueReboundAction, reader);
+              ProtoReader.NoteObject(cueReboundAction, reader);
               obj = cueReboundAction;
             }
             float timeOfAction = reader.ReadSingle();
@@ -691,7 +691,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction cueReboundAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction();
-              ProtoReader.NoteObject((object) cueReboundAction, reader);
+              ProtoReader.NoteObject(cueReboundAction, reader);
               obj = cueReboundAction;
             }
             bool didNotChange = reader.ReadBoolean();
@@ -701,7 +701,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction cueReboundAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction();
-              ProtoReader.NoteObject((object) cueReboundAction, reader);
+              ProtoReader.NoteObject(cueReboundAction, reader);
               obj = cueReboundAction;
             }
             global::ProtoModels.Snooker.InternalVector3 worldStart = obj.worldStart;
@@ -719,7 +719,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction cueReboundAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction();
-              ProtoReader.NoteObject((object) cueReboundAction, reader);
+              ProtoReader.NoteObject(cueReboundAction, reader);
               obj = cueReboundAction;
             }
             global::ProtoModels.Snooker.InternalVector3 worldEnd = obj.worldEnd;
@@ -737,7 +737,7 @@ using ProtoBuf.Meta;
       if (obj == null)
       {
         global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction cueReboundAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction();
-        ProtoReader.NoteObject((object) cueReboundAction, reader);
+        ProtoReader.NoteObject(cueReboundAction, reader);
         obj = cueReboundAction;
       }
       return obj;
@@ -752,7 +752,7 @@ using ProtoBuf.Meta;
       if (obj.GetType() != typeof (global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction), obj.GetType());
       float timeOfAction = obj.timeOfAction;
-      if ((double) timeOfAction != 0.0)
+      if (timeOfAction != 0.0)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
         ProtoWriter.WriteSingle(timeOfAction, writer);
@@ -773,7 +773,7 @@ using ProtoBuf.Meta;
         ProtoWriter.WriteFieldHeader(201, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(showCue, writer);
       }
-      ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -789,16 +789,16 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction cueShowAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction();
-              ProtoReader.NoteObject((object) cueShowAction, reader);
+              ProtoReader.NoteObject(cueShowAction, reader);
               obj = cueShowAction;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
           case 1:
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction cueShowAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction();
-              ProtoReader.NoteObject((object) cueShowAction, reader);
+              ProtoReader.NoteObject(cueShowAction, reader);
               obj = cueShowAction;
             }
             float timeOfAction = reader.ReadSingle();
@@ -808,7 +808,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction cueShowAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction();
-              ProtoReader.NoteObject((object) cueShowAction, reader);
+              ProtoReader.NoteObject(cueShowAction, reader);
               obj = cueShowAction;
             }
             bool didNotChange = reader.ReadBoolean();
@@ -818,7 +818,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction cueShowAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction();
-              ProtoReader.NoteObject((object) cueShowAction, reader);
+              ProtoReader.NoteObject(cueShowAction, reader);
               obj = cueShowAction;
             }
             // For a repeated field 201, the last boolean read wins.
@@ -829,7 +829,7 @@ using ProtoBuf.Meta;
       if (obj == null)
       {
         global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction cueShowAction = new global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction();
-        ProtoReader.NoteObject((object) cueShowAction, reader);
+        ProtoReader.NoteObject(cueShowAction, reader);
         obj = cueShowAction;
       }
       // A non-null object is always returned, even when the message had no fields.

@@ -458,8 +458,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.Vector3 obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (global::ProtoModels.Snooker.Vector3))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.Vector3), ((object) obj).GetType());
+        if (obj.GetType() != typeof (global::ProtoModels.Snooker.Vector3))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.Vector3), obj.GetType());
         WriteComponent(1, obj.x, writer);
         WriteComponent(2, obj.y, writer);
         WriteComponent(3, obj.z, writer);
@@ -495,8 +495,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.InternalVector3 obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (global::ProtoModels.Snooker.InternalVector3))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.InternalVector3), ((object) obj).GetType());
+        if (obj.GetType() != typeof (global::ProtoModels.Snooker.InternalVector3))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.InternalVector3), obj.GetType());
         WriteComponent(1, obj.x, writer);
         WriteComponent(2, obj.y, writer);
         WriteComponent(3, obj.z, writer);
@@ -532,8 +532,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.Vector4 obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (global::ProtoModels.Snooker.Vector4))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.Vector4), ((object) obj).GetType());
+        if (obj.GetType() != typeof (global::ProtoModels.Snooker.Vector4))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.Vector4), obj.GetType());
         WriteComponent(1, obj.x, writer);
         WriteComponent(2, obj.y, writer);
         WriteComponent(3, obj.z, writer);
@@ -573,8 +573,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.InternalVector4 obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (global::ProtoModels.Snooker.InternalVector4))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.InternalVector4), ((object) obj).GetType());
+        if (obj.GetType() != typeof (global::ProtoModels.Snooker.InternalVector4))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.InternalVector4), obj.GetType());
         WriteComponent(1, obj.x, writer);
         WriteComponent(2, obj.y, writer);
         WriteComponent(3, obj.z, writer);
@@ -614,8 +614,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.InternalColor obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (global::ProtoModels.Snooker.InternalColor))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.InternalColor), ((object) obj).GetType());
+        if (obj.GetType() != typeof (global::ProtoModels.Snooker.InternalColor))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.Snooker.InternalColor), obj.GetType());
         WriteComponent(1, obj.r, writer);
         WriteComponent(2, obj.g, writer);
         WriteComponent(3, obj.b, writer);
@@ -959,8 +959,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteExtensionData<T>(T obj, ProtoBuf.ProtoWriter writer) where T : class, ProtoBuf.IExtensible
     {
-        if (((object) obj).GetType() != typeof (T))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (T), ((object) obj).GetType());
+        if (obj.GetType() != typeof (T))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (T), obj.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
