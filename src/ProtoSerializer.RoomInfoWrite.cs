@@ -14,22 +14,22 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(RoomInfo), obj.GetType());
 		}
-		string text = obj.roomSprite;
-		if (text != null && text != "")
+		string roomSprite = obj.roomSprite;
+		if (roomSprite != null && roomSprite != "")
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(text, dest);
+			ProtoWriter.WriteString(roomSprite, dest);
 		}
 		if (obj.useRibbonSprite)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(obj.useRibbonSprite, dest);
 		}
-		string text2 = obj.ribbonSprite;
-		if (text2 != null && text2 != "")
+		string ribbonSprite = obj.ribbonSprite;
+		if (ribbonSprite != null && ribbonSprite != "")
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(ribbonSprite, dest);
 		}
 		InternalColor ribbonColor = obj.ribbonColor;
 		if (ribbonColor != null)
@@ -39,11 +39,11 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoSerializer.Write(ribbonColor, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}
-		string text3 = obj.coinSprite;
-		if (text3 != null && text3 != "")
+		string coinSprite = obj.coinSprite;
+		if (coinSprite != null && coinSprite != "")
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-			ProtoWriter.WriteString(text3, dest);
+			ProtoWriter.WriteString(coinSprite, dest);
 		}
 		if (obj.fee != 0)
 		{
@@ -90,11 +90,11 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.experienceForLose, dest);
 		}
-		string text4 = obj.rankedConnectionName;
-		if (text4 != null && text4 != "")
+		string rankedConnectionName = obj.rankedConnectionName;
+		if (rankedConnectionName != null && rankedConnectionName != "")
 		{
 			ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
-			ProtoWriter.WriteString(text4, dest);
+			ProtoWriter.WriteString(rankedConnectionName, dest);
 		}
 		if (obj.minGamesToPlayBeforeOpen != 0)
 		{
@@ -129,11 +129,11 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.room, dest);
 		}
-		string text5 = obj.roomName;
-		if (text5 != null && text5 != "")
+		string roomName = obj.roomName;
+		if (roomName != null && roomName != "")
 		{
 			ProtoWriter.WriteFieldHeader(22, WireType.String, dest);
-			ProtoWriter.WriteString(text5, dest);
+			ProtoWriter.WriteString(roomName, dest);
 		}
 		if (obj.score != 0f)
 		{
@@ -145,23 +145,23 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.EloRatingK, dest);
 		}
-		string text6 = obj.overrideWinMsgOnCard;
-		if (text6 != null && text6 != "")
+		string overrideWinMsgOnCard = obj.overrideWinMsgOnCard;
+		if (overrideWinMsgOnCard != null && overrideWinMsgOnCard != "")
 		{
 			ProtoWriter.WriteFieldHeader(25, WireType.String, dest);
-			ProtoWriter.WriteString(text6, dest);
+			ProtoWriter.WriteString(overrideWinMsgOnCard, dest);
 		}
-		string text7 = obj.overrideFeeMsgOnCard;
-		if (text7 != null && text7 != "")
+		string overrideFeeMsgOnCard = obj.overrideFeeMsgOnCard;
+		if (overrideFeeMsgOnCard != null && overrideFeeMsgOnCard != "")
 		{
 			ProtoWriter.WriteFieldHeader(26, WireType.String, dest);
-			ProtoWriter.WriteString(text7, dest);
+			ProtoWriter.WriteString(overrideFeeMsgOnCard, dest);
 		}
-		string text8 = obj.arenaName;
-		if (text8 != null && text8 != "")
+		string arenaName = obj.arenaName;
+		if (arenaName != null && arenaName != "")
 		{
 			ProtoWriter.WriteFieldHeader(27, WireType.String, dest);
-			ProtoWriter.WriteString(text8, dest);
+			ProtoWriter.WriteString(arenaName, dest);
 		}
 		if (obj.arenaIndex != 0)
 		{
@@ -231,11 +231,11 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoSerializer.Write(maxSkillDifference, dest);
 			ProtoWriter.EndSubItem(token3, dest);
 		}
-		string text9 = obj.description;
-		if (text9 != null && text9 != "")
+		string description = obj.description;
+		if (description != null && description != "")
 		{
 			ProtoWriter.WriteFieldHeader(41, WireType.String, dest);
-			ProtoWriter.WriteString(text9, dest);
+			ProtoWriter.WriteString(description, dest);
 		}
 		if (obj.isElite)
 		{
@@ -281,17 +281,17 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoSerializer.Write(lockCondition, dest);
 			ProtoWriter.EndSubItem(token6, dest);
 		}
-		string text10 = obj.roomUrl;
-		if (text10 != null && text10 != "")
+		string roomUrl = obj.roomUrl;
+		if (roomUrl != null && roomUrl != "")
 		{
 			ProtoWriter.WriteFieldHeader(49, WireType.String, dest);
-			ProtoWriter.WriteString(text10, dest);
+			ProtoWriter.WriteString(roomUrl, dest);
 		}
-		string text11 = obj.roomNameExtension;
-		if (text11 != null && text11 != "")
+		string roomNameExtension = obj.roomNameExtension;
+		if (roomNameExtension != null && roomNameExtension != "")
 		{
 			ProtoWriter.WriteFieldHeader(50, WireType.String, dest);
-			ProtoWriter.WriteString(text11, dest);
+			ProtoWriter.WriteString(roomNameExtension, dest);
 		}
 		if (obj.aimingType != 0)
 		{
@@ -408,11 +408,11 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(74, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.connectionFlowType, dest);
 		}
-		string text12 = obj.customServerAddress;
-		if (text12 != null && text12 != "")
+		string customServerAddress = obj.customServerAddress;
+		if (customServerAddress != null && customServerAddress != "")
 		{
 			ProtoWriter.WriteFieldHeader(75, WireType.String, dest);
-			ProtoWriter.WriteString(text12, dest);
+			ProtoWriter.WriteString(customServerAddress, dest);
 		}
 		if (obj.serverPort != 0)
 		{
@@ -439,11 +439,11 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(80, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(obj.rewindTime, dest);
 		}
-		string text13 = obj.roomStyleBase;
-		if (text13 != null && text13 != "")
+		string roomStyleBase = obj.roomStyleBase;
+		if (roomStyleBase != null && roomStyleBase != "")
 		{
 			ProtoWriter.WriteFieldHeader(81, WireType.String, dest);
-			ProtoWriter.WriteString(text13, dest);
+			ProtoWriter.WriteString(roomStyleBase, dest);
 		}
 		if (obj.maxTimeForPlayerTurn != 0f)
 		{
@@ -455,11 +455,11 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(83, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(obj.useTopViewCameraForShots, dest);
 		}
-		string text14 = obj.tableNameConfigIndex;
-		if (text14 != null && text14 != "")
+		string tableNameConfigIndex = obj.tableNameConfigIndex;
+		if (tableNameConfigIndex != null && tableNameConfigIndex != "")
 		{
 			ProtoWriter.WriteFieldHeader(84, WireType.String, dest);
-			ProtoWriter.WriteString(text14, dest);
+			ProtoWriter.WriteString(tableNameConfigIndex, dest);
 		}
 		if (obj.isGivingSponsorships)
 		{
@@ -480,17 +480,17 @@ public sealed partial class ProtoSerializer : TypeModel
 		List<int> arenaIndexes = obj.arenaIndexes;
 		if (arenaIndexes != null)
 		{
-			foreach (int num in arenaIndexes)
+			foreach (int arenaIndex in arenaIndexes)
 			{
 				ProtoWriter.WriteFieldHeader(87, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(num, dest);
+				ProtoWriter.WriteInt32(arenaIndex, dest);
 			}
 		}
-		string text15 = obj.openLink;
-		if (text15 != null && text15 != "")
+		string openLink = obj.openLink;
+		if (openLink != null && openLink != "")
 		{
 			ProtoWriter.WriteFieldHeader(88, WireType.String, dest);
-			ProtoWriter.WriteString(text15, dest);
+			ProtoWriter.WriteString(openLink, dest);
 		}
 		if (obj.preferTopView)
 		{
